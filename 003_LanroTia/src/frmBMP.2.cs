@@ -6,7 +6,6 @@ using Microsoft.SqlServer;
 using Microsoft.SqlServer.Server;
 using Microsoft.Win32;
 using System.Data.SQLite;
-using FileReadWrite;
 
 namespace LanroTia
 {

@@ -12,8 +12,6 @@ namespace LanroTia
         /// <summary>
         /// Static, so one shared value across all form instances; starts empty, never null.
         /// </summary>
-        public static string OFCriteriastr = "";
-        public static string remarks1 = "";
         public static string remarks2 = "";
 
     }

@@ -3,7 +3,6 @@ namespace LanroTia
     using System;
     using System.Windows.Forms;
     using System.Data.SQLite;
-    using SWMS_Utilities;
     using Lansalia.Culvert;
     public partial class frmOutletAnalysis : System.Windows.Forms.Form
     {

@@ -9,7 +9,6 @@ using System.IO;
 
 
 using System.Diagnostics;
-using SWMSRM;
 using System.Globalization;
 using Microsoft.Win32;
 using System.Reflection.Emit;

@@ -1,10 +1,4 @@
 namespace LanroTia.LanroTiaSLDataSetTableAdapters {
-    [global::System.ComponentModel.DataObjectAttribute(true)]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.ComponentModel.DesignerAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner" +
-        ", Version=10.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
     public partial class OUTFALLTableAdapter : global::System.ComponentModel.Component {
         /// <summary>
         /// Writes one OUTFALL row. The 140 arguments are new values for 70 columns, then original

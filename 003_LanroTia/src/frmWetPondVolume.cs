@@ -1,0 +1,10 @@
+using System;
+using System.Windows.Forms;
+
+namespace LanroTia
+{
+    // SKELETON
+    public partial class frmWetPondVolume : Form
+    {
+    }
+}

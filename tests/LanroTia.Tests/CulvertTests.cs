@@ -1,0 +1,43 @@
+using Lansalia.Culvert;
+using Xunit;
+
+namespace LanroTia.Tests
+{
+    public class CulvertTests
+    {
+        static CulvertProperties SmallCircularCulvert()
+        {
+            return new CulvertProperties
+            {
+                CulvertShape = "Circular",
+                CulvertMaterial = "Concrete",
+                CulvertLength = 50,
+                CulvertInvertIn = 100.5,
+                CulvertInvertOut = 100,
+                CulvertManningsCoefficient = 0.013,
+                CulvertBedManningsCoefficient = 0.013,
+                BarrelNumbers = 1,
+                CulvertDiameterOrRise = 2,
+                CulvertSpan = 2,
+                CulvertDepression = 0,
+                Tailwater = new TailwaterProperties { TailwaterCondition = "None" }
+            };
+        }
+
+        public static TheoryData<ICulvertServices> Services()
+        {
+            return new TheoryData<ICulvertServices> { new SyviRaCulvertServices(UnitType.English), new CulvertSoftCulvertServices(UnitType.English) };
+        }
+
+        [Theory]
+        [MemberData(nameof(Services))]
+        public void Solve_headwater_rises_with_discharge(ICulvertServices services)
+        {
+            double[] hw = services.Solve(SmallCircularCulvert(), new[] { 5.0, 20.0 });
+
+            Assert.Equal(2, hw.Length);
+            Assert.True(hw[0] > 100.5, "headwater above the inlet invert");
+            Assert.True(hw[1] > hw[0], "headwater rises with discharge");
+        }
+    }
+}
