@@ -1,10 +1,14 @@
-using System;
-using System.Windows.Forms;
-
 namespace LanroTia
 {
-    // SKELETON
-    public partial class frmAboutNL : Form
+    /// <summary>
+    /// About box of a build that is not the evaluation build: the same box without the
+    /// evaluation line.
+    /// </summary>
+    public class frmAboutNL : frmAbout
     {
+        public frmAboutNL()
+        {
+            lblEdition.Visible = false;
+        }
     }
 }

@@ -10,7 +10,8 @@ namespace LanroTia
     /// elevation. It computes slice volumes by the average end area method and cumulative volume in
     /// cubic feet and acre-feet. For bioretention and infiltration types it also interpolates area
     /// and volume at the top elevation held by the parent form. Inputs and results move to and from
-    /// the parent forms only through their static fields, keyed on the string frmBMP.bmpType.
+    /// the parent forms only through their static fields, keyed on the string frmBMP.bmpType. The
+    /// wet pond's table is keyed on the form instead: frmWetPondVolume is this form for frmWetPond.
     /// </summary>
     public class frmBasinVol : Form
     {
@@ -351,6 +352,20 @@ namespace LanroTia
                     }
                     this.groupBox3.Visible = false;
                     this.txtElev0.Enabled = true;
+                } else if (this is frmWetPondVolume)
+                {
+                    // The panel shows the permanent pool (frmWetPond.PrwetEl, put in GivenElev by
+                    // init_formdata): its surface area and the storage above it.
+                    this.label2.Text = " Perm. Pool Elev.";
+                    this.label4.Text = "Vol. above Pool";
+                    this.label4.SetBounds (310, 20, 100, 17);
+                    this.groupBox3.Visible = true;
+                    if (frmWetPond.strvol1.Length > 0)
+                    {
+                        this.decode_DFStr ();
+                        this.compute_volume ();
+                    }
+                    this.txtElev0.Enabled = true;
                 }
             } catch (Exception ex)
             {
@@ -382,6 +397,9 @@ namespace LanroTia
             {
                 this.GivenElev.Text = frmInfBasin.BRTop;
                 this.txtElev0.Text = frmInfBasin.BRBottom;
+            } else if (this is frmWetPondVolume)
+            {
+                this.GivenElev.Text = frmWetPond.PrwetEl.ToString ();
             }
             this.txtSurfaceArea.Text = "0.0";
             this.txtVolume.Text = "0.0";
@@ -447,13 +465,14 @@ namespace LanroTia
                         this.PCumV2 [i] = this.PCumV1 [i] / 43560.0;
                     }
                 }
-                // The same bioretention and infiltration type strings as in frmBasinVol_Load.
-                // Other types get no interpolated area or volume.
+                // The same bioretention and infiltration type strings as in frmBasinVol_Load, and the
+                // wet pond. Other types get no interpolated area or volume.
                 if (frmBMP.bmpType == "Bioretention" ||
                     frmBMP.bmpType == "Bioretention Basin" ||
                     frmBMP.bmpType == "Bioretention Filter" ||
                     frmBMP.bmpType == "Infiltration" ||
-                    frmBMP.bmpType == "Infiltration II")
+                    frmBMP.bmpType == "Infiltration II" ||
+                    this is frmWetPondVolume)
                 {
                     // GivenElev is filled only from the parent form. If it is empty or not
                     // numeric, the conversion throws. Because the catch below is reached before
@@ -468,6 +487,23 @@ namespace LanroTia
                     this.surfacearea = Convert.ToDouble (this.getsurfacearea ((double) this.topElev));
                     this.txtSurfaceArea.Text =
                         this.surfacearea.ToString ("0.0");
+                    if (this is frmWetPondVolume)
+                    {
+                        // GivenElev is the permanent pool here. The volume shown is the storage
+                        // above it up to the highest row, as frmWetPond's PCumV3 of that row. A
+                        // pool at or below the bottom (PrwetEl 0 before one is set) holds nothing.
+                        if (this.topElev <= this.PElev [0])
+                        {
+                            this.newvolume = 0.0;
+                            this.txtSurfaceArea.Text = "0.0";
+                        }
+                        double above = 0.0;
+                        for (int i = 1; i < this.totalrows; i++)
+                        {
+                            above = Math.Max (above, this.PCumV1 [i] - this.newvolume);
+                        }
+                        this.txtVolume.Text = above.ToString ("0.0");
+                    }
                 }
                 // Runs only when every step above succeeded. This is the point where the arrays
                 // reach the display.
@@ -788,6 +824,9 @@ namespace LanroTia
             } else if (frmBMP.bmpType == "Constructed Wetland")
             {
                 frmWetLand.strvol = s;
+            } else if (this is frmWetPondVolume)
+            {
+                frmWetPond.strvol1 = s;
             }
         }
 
@@ -814,6 +853,9 @@ namespace LanroTia
             } else if (frmBMP.bmpType == "Constructed Wetland")
             {
                 s = frmWetLand.strvol;
+            } else if (this is frmWetPondVolume)
+            {
+                s = frmWetPond.strvol1;
             }
             // An empty string, or one of a single character, decodes nothing. The form then keeps
             // what init_formdata put there. A type that matches no branch also leaves s empty.

@@ -1,10 +1,15 @@
-using System;
 using System.Windows.Forms;
 
 namespace LanroTia
 {
-    // SKELETON
     public partial class frmIRHelp : Form
     {
+        /// <summary>
+        /// Reference table for the native-soil infiltration rate of permeable pavement; it hands no value back.
+        /// </summary>
+        public frmIRHelp()
+        {
+            InitializeComponent();
+        }
     }
 }

@@ -1,10 +1,15 @@
-using System;
 using System.Windows.Forms;
 
 namespace LanroTia
 {
-    // SKELETON
     public partial class frmManningsHelp : Form
     {
+        /// <summary>
+        /// Reference table of Manning's n for sheet flow; it hands no value back.
+        /// </summary>
+        public frmManningsHelp()
+        {
+            InitializeComponent();
+        }
     }
 }

@@ -462,6 +462,19 @@ namespace LanroTia
 
         private void btnOFDesignCriteria_Click(object sender, EventArgs e)
         {
+            // A Part II C project has its own criteria form and flag layout, kept in
+            // frmOutfallAnalysis_2C; its remarks go to the Part II C remark boxes.
+            if (frmProject.current_CRP == "YES")
+            {
+                Form frm2C = new frmProjectAnalysisCriteria2C();
+                frmOutfallAnalysis_2C.remarks1 = "";
+                frmOutfallAnalysis_2C.remarks2 = "";
+                frm2C.ShowDialog();
+                txtremarks2_2C.Text = frmOutfallAnalysis_2C.remarks1;
+                txtremarks3_2C.Text = frmOutfallAnalysis_2C.remarks2;
+                return;
+            }
+
             Form frm = new frmProjectAnalysisCriteria();
 
             OFCriteriastr = txtOFCAstr.Text;

@@ -497,6 +497,8 @@ namespace LanroTia {
         private ToolStripSeparator toolStripSeparator2;
         private ToolStripSeparator toolStripSeparator1;
         private ToolStripMenuItem helpToolStripMenuItem;
+        private ToolStripMenuItem helpToolStripMenuItem1;
+        private ToolStripMenuItem aboutLanroTiaToolStripMenuItem;
         private TextBox txtTSA;
         private TextBox txtTSAx;
         private Label label89;
@@ -567,6 +569,7 @@ namespace LanroTia {
                 }
                 // The radio-button flags must be decoded before enable_frames, which decides from
                 // them whether the energy-balance fields are shown.
+                OFCriteriastr = txtOFCAstr.Text;
                 decode_radiobuttons();
                 enable_frames();
                 // bind_data_sources switches to the second tab, so the first tab is selected again

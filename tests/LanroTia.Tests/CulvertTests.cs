@@ -12,13 +12,13 @@ namespace LanroTia.Tests
                 CulvertShape = "Circular",
                 CulvertMaterial = "Concrete",
                 CulvertLength = 50,
-                CulvertInvertIn = 100.5,
-                CulvertInvertOut = 100,
+                CulvertInvertIn = 0.5,
+                CulvertInvertOut = 0,
                 CulvertManningsCoefficient = 0.013,
                 CulvertBedManningsCoefficient = 0.013,
                 BarrelNumbers = 1,
-                CulvertDiameterOrRise = 2,
-                CulvertSpan = 2,
+                CulvertDiameterOrRise = 24,
+                CulvertSpan = 24,
                 CulvertDepression = 0,
                 Tailwater = new TailwaterProperties { TailwaterCondition = "None" }
             };
@@ -36,7 +36,7 @@ namespace LanroTia.Tests
             double[] hw = services.Solve(SmallCircularCulvert(), new[] { 5.0, 20.0 });
 
             Assert.Equal(2, hw.Length);
-            Assert.True(hw[0] > 100.5, "headwater above the inlet invert");
+            Assert.True(hw[0] > 0.5, "headwater above the inlet invert");
             Assert.True(hw[1] > hw[0], "headwater rises with discharge");
         }
     }

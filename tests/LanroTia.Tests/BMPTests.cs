@@ -1,0 +1,196 @@
+using System;
+using System.Data.SQLite;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace LanroTia.Tests
+{
+    /// <summary>
+    /// frmBMP on an outfall of a saved project, started as frmMain (after the licence check) and
+    /// frmProject would start it: a copy of the template database, the connection, the project and
+    /// outfall statics.
+    /// </summary>
+    [Collection("LanroTia forms")]
+    public class BMPTests
+    {
+        const string HUC = "020700100101", OUTFALL = "OF-1";
+
+        static void OpenProject()
+        {
+            string db = Path.Combine(Path.GetTempPath(), "bmptest_" + Guid.NewGuid().ToString("N") + ".swdb");
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "LanroTia.swdb"), db);
+            using (var conn = new SQLiteConnection("Data Source=" + db))
+            {
+                conn.Open();
+                new SQLiteCommand("INSERT INTO PROJECT (PROJECT_ID, PROJECT_NAME, COUNTY, UNITS, LDP, CRP, RF1YR, RF2YR, RF10YR, RF100YR, RFAVG, RFTARGET, PHEMC, NIEMC, PJ) " +
+                    "VALUES ('P1', 'Test project', 'Accomack', 'ENGLISH', 'YES', 'NO', '2.87', '3.48', '5.32', '8.60', '43', '1.0', '0.26', '1.86', '0.9')", conn).ExecuteNonQuery();
+                new SQLiteCommand("INSERT INTO OUTFALL (OUTFALL_NUMBER, HUC_NUMBER, ROADWAY, STATION, OFFSET, LOCATION) " +
+                    "VALUES ('" + OUTFALL + "', '" + HUC + "', 'Route 1', '10+00', '25', 'Left')", conn).ExecuteNonQuery();
+            }
+            frmMain.current_database = db;
+            HYDRO_DBSL.CreateSQLiteConnection();
+            frmProject.selunits = "ENGLISH"; frmProject.current_CRP = "NO"; frmProject.current_county = "Accomack";
+            frmProject.RF1 = "2.87"; frmProject.RF2 = "3.48"; frmProject.RF10 = "5.32"; frmProject.RF100 = "8.60";
+            frmProject.RFAVG = "43"; frmProject.TargetRF = "1.0"; frmProject.PHEMC = "0.26"; frmProject.NIEMC = "1.86"; frmProject.PJ = "0.9";
+            frmProject.huc_id = HUC; frmProject.outfall_id = OUTFALL; frmProject.roadway = "Route 1";
+            frmProject.outstation = "10+00"; frmProject.outoffset = "25"; frmProject.oflocation = "Left";
+        }
+
+        static object Call(object o, string name, params object[] args)
+        {
+            return o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, args);
+        }
+        static T Ctl<T>(frmBMP f, string name)
+        {
+            return (T)typeof(frmBMP).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
+        }
+        static string Text(frmBMP f, string name) { return Ctl<Control>(f, name).Text; }
+        static void Raise(Control c, string onEvent, EventArgs e)
+        {
+            typeof(Control).GetMethod(onEvent, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { e });
+        }
+
+        /// <summary>
+        /// What Load does, without its "No BMP Records" prompt for an empty outfall.
+        /// </summary>
+        static frmBMP OpenScreen()
+        {
+            var f = new frmBMP();
+            f.CreateControl();
+            if (HYDRO_DBSL.SearchBMPRecords() > 0)
+            {
+                Call(f, "frmBMP_Load", f, EventArgs.Empty);
+                return f;
+            }
+            Call(f, "init_tabcontrols"); Call(f, "disable_frames"); Call(f, "bind_data_sources");
+            return f;
+        }
+
+        /// <summary>
+        /// Add BMP, areas and type, Compute, then the steps of Save BMP (its "Update successful"
+        /// message box is left out).
+        /// </summary>
+        static void AddBMP(frmBMP f, string id, string upstreamId)
+        {
+            Call(f, "addBMPToolStripMenuItem_Click", f, EventArgs.Empty);
+            Ctl<TextBox>(f, "BMP_ID").Text = id;
+            Ctl<TextBox>(f, "txtDATA").Text = "2.00"; Ctl<TextBox>(f, "txtDAIA").Text = "1.50";
+            Ctl<TextBox>(f, "txtDATAx").Text = "3.00";
+            Ctl<TextBox>(f, "txtBMPTA").Text = "1.00"; Ctl<TextBox>(f, "txtBMPIA").Text = "1.00";
+            Ctl<ComboBox>(f, "txtBMPtype").Text = "Extended Detention Basin";
+            Ctl<ComboBox>(f, "cmbDesignLevel").Text = "LEVEL 2 DESIGN [RR:15; TP: 15; TN: 10]";
+            Ctl<ComboBox>(f, "cmbDSBMP").SelectedItem = "Outfall";
+            if (upstreamId != null)
+            {
+                var us1 = Ctl<ComboBox>(f, "cmbUSBMP1");
+                us1.Text = upstreamId;
+                Raise(us1, "OnLeave", EventArgs.Empty);
+            }
+            Call(f, "btnComputeQV_Click", f, EventArgs.Empty);
+            var bs = Ctl<BindingSource>(f, "bMPBindingSource");
+            Call(f, "concat_DFStr");
+            f.Validate(); bs.EndEdit();
+            Ctl<LanroTiaSLDataSetTableAdapters.BMPTableAdapter>(f, "bMPTableAdapter").Update(Ctl<LanroTiaSLDataSet>(f, "lanroTiaSLDataSet").BMP);
+            typeof(frmBMP).GetField("current_row", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(f, bs.Position);
+            Call(f, "refresh_BMPdata");
+            Call(f, "activate_menu", "VIEW"); Call(f, "disable_frames");
+        }
+
+        static void Select(frmBMP f, string id)
+        {
+            var grid = Ctl<DataGridView>(f, "BMPdataGridView2");
+            foreach (DataGridViewRow r in grid.Rows)
+                if (r.Cells[0].Value.ToString() == id) { grid.CurrentCell = r.Cells[0]; return; }
+            throw new Exception("BMP " + id + " not listed");
+        }
+
+        [Fact]
+        public void Added_BMP_is_computed_saved_and_shown_after_reload()
+        {
+            OpenProject();
+            using (var f = OpenScreen())
+            {
+                AddBMP(f, "1", null);
+                Assert.True(Ctl<ToolStripMenuItem>(f, "designBMPFacilityToolStripMenuItem").Enabled);
+                Assert.False(Ctl<GroupBox>(f, "GBBMPDetails").Enabled);
+            }
+            using (var f = OpenScreen())
+            {
+                Select(f, "1");
+                Assert.Equal("Extended Detention Basin", Text(f, "txtBMPtype"));
+                Assert.Equal(3.5, Convert.ToDouble(Text(f, "txtTotalDA")), 3);
+                Assert.Equal(3.0, Convert.ToDouble(Text(f, "txtTotalDAx")), 3);
+                Assert.Equal(2.0, Convert.ToDouble(Text(f, "txtBMPTDA")), 3);
+                Assert.True(Convert.ToDouble(Text(f, "txtBMPTVCD")) > 0, "treatment volume computed and saved");
+                Assert.True(Convert.ToDouble(Text(f, "txtCOTAB")) > 0, "carry-over computed and saved");
+                Assert.True(Convert.ToDouble(Text(f, "txtQ100")) > Convert.ToDouble(Text(f, "txtQ2")), "peak discharges computed and saved");
+            }
+        }
+
+        [Fact]
+        public void Carry_over_of_the_upstream_BMP_reaches_the_downstream_BMP()
+        {
+            OpenProject();
+            string cotab, coiaab;
+            using (var f = OpenScreen())
+            {
+                AddBMP(f, "1", null);
+                cotab = Text(f, "txtCOTAB"); coiaab = Text(f, "txtCOIAAB");
+                AddBMP(f, "2", "1");
+                Assert.Equal(Convert.ToDouble(cotab), Convert.ToDouble(Text(f, "txtUSRRT1AB")));
+                Assert.Equal(Convert.ToDouble(coiaab), Convert.ToDouble(Text(f, "txtUSRRIA1AB")));
+            }
+            using (var f = OpenScreen())
+            {
+                Select(f, "1");
+                Select(f, "2");
+                // the per-upstream boxes come back from USVOLSTR, the totals from their columns
+                Assert.Equal(Convert.ToDouble(cotab), Convert.ToDouble(Text(f, "txtUSRRT1AB")));
+                Assert.Equal(Convert.ToDouble(cotab), Convert.ToDouble(Text(f, "txtUSRRTTAB")));
+                Assert.Equal(Convert.ToDouble(coiaab), Convert.ToDouble(Text(f, "txtUSRRIA1AB")));
+            }
+        }
+
+        [Fact]
+        public void Design_BMP_Facility_publishes_the_BMP_and_picks_its_design_screen()
+        {
+            OpenProject();
+            using (var f = OpenScreen())
+            {
+                AddBMP(f, "7", null);
+                // The menu handler shows the returned form modally; this is everything before that.
+                using (var design = (Form)Call(f, "get_BMPDesignForm"))
+                    Assert.IsType<frmExtendedDetention>(design);
+                Assert.Equal("7", frmBMP.current_bmpid);
+                Assert.Equal(HUC, frmBMP.huc_number);
+                Assert.Equal("Extended Detention Basin", frmBMP.bmpType);
+                Assert.Equal(frmBMP.bmpType, frmBMP.bmpTypegenericname);
+                Assert.Equal(Text(f, "txtBMPTVCD"), frmBMP.bmptv);
+                Assert.Equal(3.5, frmBMP.TDA, 3);
+            }
+        }
+
+        [Fact]
+        public void Non_numeric_input_is_refused()
+        {
+            OpenProject();
+            using (var f = OpenScreen())
+            {
+                Call(f, "addBMPToolStripMenuItem_Click", f, EventArgs.Empty);
+                // KeyUp (validatedecimal, wired to the area boxes) drops the character just typed
+                var area = Ctl<TextBox>(f, "txtDAFA");
+                area.Text = "1.5x"; area.SelectionStart = 4;
+                Raise(area, "OnKeyUp", new KeyEventArgs(Keys.X));
+                Assert.Equal("1.5", area.Text);
+                // Leaving an area box that holds no number sets it to zero and recomputes the total
+                Ctl<TextBox>(f, "txtDATA").Text = "2.00";
+                area.Text = "abc";
+                Raise(area, "OnLeave", EventArgs.Empty);
+                Assert.Equal("0.00", area.Text);
+                Assert.Equal(2.0, Convert.ToDouble(Text(f, "txtTotalDA")), 3);
+            }
+        }
+    }
+}
