@@ -854,7 +854,7 @@ namespace LanroTia
             // table OUTLETANALYSIS
             int originTableSize = CountDatabaseNumberOfColumns(filePath, "OUTLETANALYSIS");
             // The template database shipped next to the executable defines the current schema.
-            string newDatabseFile = System.Windows.Forms.Application.StartupPath + "\\LanroTia.swdb";
+            string newDatabseFile = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "LanroTia.swdb");
             int newTblaleSize = CountDatabaseNumberOfColumns(newDatabseFile, "OUTLETANALYSIS");
             // Only the column counts are compared, not the names.
             if (originTableSize != newTblaleSize)
@@ -948,7 +948,7 @@ namespace LanroTia
 
             try
             {
-                string newDatabseFile =  System.Windows.Forms.Application.StartupPath + "\\LanroTia.swdb";
+                string newDatabseFile =  System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "LanroTia.swdb");
                 string strDDL;
                 string strPragma = string.Format("PRAGMA table_info({0})",tableName);
                 using (SQLiteConnection conn= new SQLiteConnection("Data Source=" + filePath))

@@ -329,10 +329,8 @@ namespace LanroTia
             this.tabPage1.Controls.Add(this.groupBoxcmd);
             this.tabPage1.Controls.Add(this.groupBox1);
             this.tabPage1.Controls.Add(this.label27);
-            this.tabPage1.Controls.Add(this.CBTcPre);
             this.tabPage1.Controls.Add(this.TcPre);
             this.tabPage1.Controls.Add(this.lblTcunit1);
-            this.tabPage1.Controls.Add(this.CBTcPost);
             this.tabPage1.Controls.Add(this.TcPost);
             this.tabPage1.Controls.Add(this.lblTcunit2);
             this.tabPage1.Controls.Add(this.label40);
@@ -343,6 +341,8 @@ namespace LanroTia
             this.tabPage1.Controls.Add(this.cmbBMPRRQ);
             this.tabPage1.Controls.Add(this.GBSUBDAQ);
             this.tabPage1.Controls.Add(this.GBSUBDA);
+            this.tabPage1.Controls.Add(this.CBTcPre);
+            this.tabPage1.Controls.Add(this.CBTcPost);
             this.tabPage1.Location = new System.Drawing.Point(4, 22);
             this.tabPage1.Name = "tabPage1";
             this.tabPage1.Padding = new System.Windows.Forms.Padding(3);
@@ -1071,11 +1071,11 @@ namespace LanroTia
             this.GBSUBDA.Controls.Add(this.label87);
             this.GBSUBDA.Controls.Add(this.txtTSubArea);
             this.GBSUBDA.Controls.Add(this.label88);
-            this.GBSUBDA.Controls.Add(this.CBSATcPost);
             this.GBSUBDA.Controls.Add(this.TcSub);
             this.GBSUBDA.Controls.Add(this.lblSATcunit);
             this.GBSUBDA.Controls.Add(this.label80);
             this.GBSUBDA.Controls.Add(this.txtPSASub);
+            this.GBSUBDA.Controls.Add(this.CBSATcPost);
             this.GBSUBDA.Enabled = false;
             this.GBSUBDA.Location = new System.Drawing.Point(10, 440);
             this.GBSUBDA.Name = "GBSUBDA";

@@ -36,9 +36,9 @@ namespace LanroTia
         public static double[] DeltaV = new double[1000];
         public static double[] DeltaO = new double[1000];
 
-        public static string TotalTc;   // Total Tc value used for output display, eg, 14.4+3.0 (for Tc1=14.4 and Tc2=3.0)
-        public static string strTc1;    // Tc1 value used for output display, eg, 14.4
-        public static string strTc2;    // Tc2 value used for output display, eg, 3.0
+        public static string TotalTc;   // Total Tc = Tc1 + Tc2 from frmTc as a plain number, hours (minutes for Part II C), eg, 17.4
+        public static string strTc1;    // frmTc Tc1 (overland flow) inputs, '?'-separated in TabIndex order; empty = no computed Tc
+        public static string strTc2;    // frmTc Tc2 (channel flow) inputs, '?'-separated in TabIndex order
 
         private static readonly double HydrographTotalTime = 24;
         private static readonly double HydrographTimeInterval = 0.05;

@@ -24,9 +24,6 @@ namespace LanroTia.Tests
 
         static string CopyOfTemplate()
         {
-            // HYDRO_DBSL compares with Application.StartupPath\LanroTia.swdb (the test runner's folder); were it
-            // missing there, SQLite would create an empty file in its place.
-            Assert.True(File.Exists(Path.Combine(Application.StartupPath, "LanroTia.swdb")), "template not in " + Application.StartupPath);
             string copy = Path.Combine(Path.GetTempPath(), "datafiles-" + Guid.NewGuid().ToString("N") + ".swdb");
             File.Copy(Beside("LanroTia.swdb"), copy, true);   // as File > New Project does
             return copy;

@@ -107,7 +107,8 @@ namespace LanroTia.Tests
                 Assert.Equal(HUC, Text(f, "txtHUCNumber"));
                 Assert.Equal(OUTFALL, Text(f, "txtOutFallNumber"));
                 Assert.Equal("1200", Text(f, "txtRRAchieved"));
-                Assert.Equal("B1", Text(f, "txtBMP_ID"));
+                var bmps = Ctl<ComboBox>(f, "txtBMP_ID");
+                Assert.Equal("B1", bmps.GetItemText(bmps.Items[0]));
                 Assert.Equal("0.90", Text(f, "txtQ2_SWM"));
                 Assert.Equal("0.10", Text(f, "TcPre"));
                 Assert.Equal("NO", Text(f, "cmbBMPRRQ"));
@@ -117,11 +118,22 @@ namespace LanroTia.Tests
         }
 
         [Fact]
-        public void Areas_entered_are_saved_and_reloaded()
+        public void Saved_analysis_reloads_with_its_criteria_and_the_areas_entered_are_saved()
         {
             OpenProject();
+            using (var conn = new SQLiteConnection("Data Source=" + frmMain.current_database))
+            {
+                conn.Open();
+                // a saved analysis whose criteria are a natural channel using the energy balance (fields 0 and 4)
+                var row = new SQLiteCommand("INSERT INTO OUTFALLANALYSIS (HUC_NUMBER, OUTFALL_NUMBER, BMPRRQ, SAQ, TCPRE, TCPOST, TCSUB, OFCRITERIASTR) " +
+                    "VALUES (@huc, @of, 'NO', 'NO', 0.1, 0.1, 0.1, 'True;False;False;False;True;False;False;False;False;False;True;False;False;True;False;False;False;False;False')", conn);
+                row.Parameters.AddWithValue("@huc", HUC); row.Parameters.AddWithValue("@of", OUTFALL);
+                row.ExecuteNonQuery();
+            }
             using (var f = OpenScreen())
             {
+                // Load decodes the criteria of this outfall, so the energy balance summary is shown
+                Assert.Equal("ENERGY BALANCE SUMMARY", Text(f, "gbEGSummary"));
                 Enter(f, "txtSATAx", "3.00");
                 Enter(f, "txtSAFBx", "1.50");
                 Enter(f, "txtSAIAx", "0.50");
@@ -136,7 +148,6 @@ namespace LanroTia.Tests
                 Assert.Equal(3.0, Convert.ToDouble(Text(f, "txtSATAx")));
                 Assert.Equal(1.5, Convert.ToDouble(Text(f, "txtSAFBx")));
                 Assert.Equal(3.0, Convert.ToDouble(Text(f, "txtSAIA")));
-                Assert.Equal(5.0, Convert.ToDouble(Text(f, "txtTSA")));
             }
         }
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SQLite;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -31,9 +30,9 @@ namespace LanroTia.Tests
 
         static frmOutletAnalysis OpenScreen()
         {
+            // Shown (not as a dialog): Mono binds the controls and raises Load only then.
             var f = new frmOutletAnalysis();
-            f.CreateControl();
-            Call(f, "frmOutletAnalysis_Load", f, EventArgs.Empty);
+            f.Show();
             return f;
         }
 

@@ -13,9 +13,8 @@ namespace LanroTia.Tests
     {
         static frmProject OpenProject(params string[] sql)
         {
-            string dir = Path.GetDirectoryName(typeof(ProjectTests).Assembly.Location);
             string copy = Path.Combine(Path.GetTempPath(), "project-" + Guid.NewGuid().ToString("N") + ".swdb");
-            File.Copy(Path.Combine(dir, "LanroTia.swdb"), copy, true);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "LanroTia.swdb"), copy, true);
             using (var conn = new SQLiteConnection("Data Source=" + copy))
             {
                 conn.Open();
