@@ -600,7 +600,8 @@ namespace LanroTia
 				activate_menu("ANY");
 				// The new row must exist before init_bmpdata fills its defaults. On failure the
 				// pending row is cancelled.
-				bMPBindingSource.AddNew();
+				// MoveLast: the new row is the last one (Mono leaves the position on the old record).
+				bMPBindingSource.AddNew(); bMPBindingSource.MoveLast();
 				init_bmpdata();
 
 				if (frmProject.current_CRP=="NO") 
@@ -666,6 +667,8 @@ namespace LanroTia
 				// with the row.
 				concat_DFStr();
 				this.Validate();
+				// Computed and hidden fields were set in code, not typed: write every bound value to the row.
+				foreach (Binding b in bMPBindingSource.CurrencyManager.Bindings) b.WriteValue();
 				this.Cursor = Cursors.WaitCursor;
 				this.bMPBindingSource.EndEdit();
 				this.bMPTableAdapter.Update(this.lanroTiaSLDataSet.BMP);	

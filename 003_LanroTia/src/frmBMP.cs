@@ -15,6 +15,8 @@ namespace LanroTia
         public frmBMP()
         {
             InitializeComponent();
+            // An empty TCPREOPTION/TCPOSTOPTION (a new record) shows as unchecked.
+            CBTcPost.DataBindings["Checked"].NullValue = false; CBTcPre.DataBindings["Checked"].NullValue = false;
         }
 
         private void frmBMP_Load(object sender, EventArgs e)

@@ -110,7 +110,7 @@ namespace LanroTia
                 if (ctrl is CheckBox)
                     ((CheckBox)ctrl).Checked = false;
                 else if (ctrl is ComboBox)
-                    ctrl.Text = "Circular";
+                    ((ComboBox)ctrl).SelectedIndex = 0;
             }
             rbInputSD.Checked = false;
             rbInputOD.Checked = true;

@@ -68,9 +68,9 @@ namespace LanroTia.Tests
 
         static frmOutletDetails OpenScreen()
         {
+            // Shown (not as a dialog): Mono binds the controls and raises Load only then.
             var f = new frmOutletDetails();
-            f.CreateControl();
-            Call(f, "frmOutletDetails_Load", f, EventArgs.Empty);
+            f.Show();
             return f;
         }
 
