@@ -497,6 +497,7 @@ namespace LanroTia
         {
             try
             {
+                swlib.WriteBindings(BS);
                 BS.EndEdit();
                 SWMDSTA.Update(SWMDS.BMPFACILITY);
                 BS.ResetBindings(false);
@@ -512,6 +513,7 @@ namespace LanroTia
         {
             try
             {
+                swlib.WriteBindings(BS);
                 BS.EndEdit();
                 SWMDSTA.Update(SWMDS.FLOWSPLITTER);
                 BS.ResetBindings(false);
@@ -527,6 +529,7 @@ namespace LanroTia
         {
             try
             {
+                swlib.WriteBindings(BS);
                 BS.EndEdit();
                 SWMDSTA.Update(SWMDS.OUTLETANALYSIS);
                 BS.ResetBindings(false);
@@ -545,6 +548,7 @@ namespace LanroTia
         {
             try
             {
+                swlib.WriteBindings(BS);
                 BS.EndEdit();
                 SWMDSTA.Update(SWMDS.OUTLETDETAILS);
                 BS.ResetBindings(false);
@@ -559,6 +563,7 @@ namespace LanroTia
         {
             try
             {
+                swlib.WriteBindings(BS);
                 BS.EndEdit();
                 SWMDSTA.Update(SWMDS.WATERBALANCE);
                 BS.ResetBindings(false);

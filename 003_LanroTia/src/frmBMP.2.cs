@@ -667,8 +667,7 @@ namespace LanroTia
 				// with the row.
 				concat_DFStr();
 				this.Validate();
-				// Computed and hidden fields were set in code, not typed: write every bound value to the row.
-				foreach (Binding b in bMPBindingSource.CurrencyManager.Bindings) b.WriteValue();
+				swlib.WriteBindings(bMPBindingSource);
 				this.Cursor = Cursors.WaitCursor;
 				this.bMPBindingSource.EndEdit();
 				this.bMPTableAdapter.Update(this.lanroTiaSLDataSet.BMP);	

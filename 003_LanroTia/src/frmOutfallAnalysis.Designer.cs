@@ -487,6 +487,7 @@ namespace LanroTia {
             try {
 
                 this.Validate();
+                swlib.WriteBindings(oUTFALLANALYSISBindingSource);
                 this.oUTFALLANALYSISBindingSource.EndEdit();
                 this.oUTFALLANALYSISTableAdapter.Update(this.lanroTiaSLDataSet.OUTFALLANALYSIS);
                 oUTFALLANALYSISBindingSource.ResetBindings(false);

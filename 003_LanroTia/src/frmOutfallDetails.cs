@@ -335,6 +335,7 @@ namespace LanroTia
                 // Validate pushes the control values into the row, and EndEdit commits it. Both
                 // must run before Update, or the pending edit is not written.
                 this.Validate();
+                swlib.WriteBindings(oUTFALLBindingSource);
                 this.oUTFALLBindingSource.EndEdit();
                 this.oUTFALLTableAdapter.Update(this.lanroTiaSLDataSet.OUTFALL);
                 this.oUTFALLBindingSource.ResetBindings(false);

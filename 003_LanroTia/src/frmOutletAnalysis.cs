@@ -1004,10 +1004,6 @@ namespace LanroTia
                 str = "";
                 swlib.ConcatTextBoxValuesInOrder(pnMannings, ref str, ",");
                 txtManningsStr.Text = str;
-                // Under Mono, EndEdit does not pull the controls' values into the row, so values
-                // set by code (keys, results, the strings above) are written explicitly.
-                foreach (Binding b in oUTLETANALYSISBindingSource.CurrencyManager.Bindings)
-                    b.WriteValue();
                 HYDRO_DBSL.saveOutletAnalysisRecord(oUTLETANALYSISBindingSource, lanroTiaSLDataSet, oUTLETANALYSISTableAdapter);
                 this.Cursor = Cursors.Default;
             }

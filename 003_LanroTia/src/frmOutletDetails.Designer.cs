@@ -534,7 +534,7 @@ namespace LanroTia
             this.txtBMPTcPost.Size = new System.Drawing.Size(55, 20);
             this.txtBMPTcPost.TabIndex = 9;
             this.txtBMPTcPost.TabStop = false;
-            this.rbInputOD.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.oUTLETDETAILSBindingSource, "INPUTOD", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.rbInputOD.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.oUTLETDETAILSBindingSource, "INPUTOD", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.rbInputOD.Location = new System.Drawing.Point(10, 20);
             this.rbInputOD.Name = "rbInputOD";
             this.rbInputOD.Size = new System.Drawing.Size(220, 20);
@@ -542,7 +542,7 @@ namespace LanroTia
             this.rbInputOD.TabStop = true;
             this.rbInputOD.Text = "Compute from the outlet devices";
             this.rbInputOD.UseVisualStyleBackColor = true;
-            this.rbInputSD.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.oUTLETDETAILSBindingSource, "INPUTSD", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.rbInputSD.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.oUTLETDETAILSBindingSource, "INPUTSD", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.rbInputSD.Location = new System.Drawing.Point(10, 46);
             this.rbInputSD.Name = "rbInputSD";
             this.rbInputSD.Size = new System.Drawing.Size(220, 20);
@@ -582,7 +582,7 @@ namespace LanroTia
             this.lblDevHead5.Location = new System.Drawing.Point(510, 20);
             this.lblDevHead5.Name = "lblDevHead5";
             this.lblDevHead5.Text = "Dimensions";
-            this.chkOrifice1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.oUTLETDETAILSBindingSource, "ORIFICE1CB", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.chkOrifice1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.oUTLETDETAILSBindingSource, "ORIFICE1CB", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.chkOrifice1.Location = new System.Drawing.Point(10, 42);
             this.chkOrifice1.Name = "chkOrifice1";
             this.chkOrifice1.Size = new System.Drawing.Size(120, 20);
@@ -617,7 +617,7 @@ namespace LanroTia
             this.lblDevDim0.Location = new System.Drawing.Point(505, 45);
             this.lblDevDim0.Name = "lblDevDim0";
             this.lblDevDim0.Text = "dia or side (in)";
-            this.chkOrifice2.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.oUTLETDETAILSBindingSource, "ORIFICE2CB", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.chkOrifice2.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.oUTLETDETAILSBindingSource, "ORIFICE2CB", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.chkOrifice2.Location = new System.Drawing.Point(10, 70);
             this.chkOrifice2.Name = "chkOrifice2";
             this.chkOrifice2.Size = new System.Drawing.Size(120, 20);
@@ -659,7 +659,7 @@ namespace LanroTia
             this.lblDevDim1.Location = new System.Drawing.Point(505, 73);
             this.lblDevDim1.Name = "lblDevDim1";
             this.lblDevDim1.Text = "dia or height, length (in)";
-            this.chkOrifice3.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.oUTLETDETAILSBindingSource, "ORIFICE3CB", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.chkOrifice3.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.oUTLETDETAILSBindingSource, "ORIFICE3CB", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.chkOrifice3.Location = new System.Drawing.Point(10, 98);
             this.chkOrifice3.Name = "chkOrifice3";
             this.chkOrifice3.Size = new System.Drawing.Size(120, 20);
@@ -701,7 +701,7 @@ namespace LanroTia
             this.lblDevDim2.Location = new System.Drawing.Point(505, 101);
             this.lblDevDim2.Name = "lblDevDim2";
             this.lblDevDim2.Text = "dia or height, length (in)";
-            this.chkRiser.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.oUTLETDETAILSBindingSource, "RISER1CB", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.chkRiser.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.oUTLETDETAILSBindingSource, "RISER1CB", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.chkRiser.Location = new System.Drawing.Point(10, 126);
             this.chkRiser.Name = "chkRiser";
             this.chkRiser.Size = new System.Drawing.Size(120, 20);
@@ -726,7 +726,7 @@ namespace LanroTia
             this.lblDevDim3.Location = new System.Drawing.Point(505, 129);
             this.lblDevDim3.Name = "lblDevDim3";
             this.lblDevDim3.Text = "riser dia (in)";
-            this.chkSpillway.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.oUTLETDETAILSBindingSource, "SPILWAY1CB", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.chkSpillway.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.oUTLETDETAILSBindingSource, "SPILWAY1CB", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.chkSpillway.Location = new System.Drawing.Point(10, 154);
             this.chkSpillway.Name = "chkSpillway";
             this.chkSpillway.Size = new System.Drawing.Size(120, 20);
@@ -751,7 +751,7 @@ namespace LanroTia
             this.lblDevDim4.Location = new System.Drawing.Point(505, 157);
             this.lblDevDim4.Name = "lblDevDim4";
             this.lblDevDim4.Text = "crest length (ft)";
-            this.chkSWM.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.oUTLETDETAILSBindingSource, "SWM1CB", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.chkSWM.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.oUTLETDETAILSBindingSource, "SWM1CB", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.chkSWM.Location = new System.Drawing.Point(10, 182);
             this.chkSWM.Name = "chkSWM";
             this.chkSWM.Size = new System.Drawing.Size(120, 20);
@@ -783,7 +783,7 @@ namespace LanroTia
             this.lblDevDim5.Location = new System.Drawing.Point(505, 185);
             this.lblDevDim5.Name = "lblDevDim5";
             this.lblDevDim5.Text = "crest length, breadth (ft)";
-            this.chkESpillway.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.oUTLETDETAILSBindingSource, "ESPILWAY1CB", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.chkESpillway.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.oUTLETDETAILSBindingSource, "ESPILWAY1CB", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.chkESpillway.Location = new System.Drawing.Point(10, 210);
             this.chkESpillway.Name = "chkESpillway";
             this.chkESpillway.Size = new System.Drawing.Size(120, 20);
@@ -815,7 +815,7 @@ namespace LanroTia
             this.lblDevDim6.Location = new System.Drawing.Point(505, 213);
             this.lblDevDim6.Name = "lblDevDim6";
             this.lblDevDim6.Text = "crest length, breadth (ft)";
-            this.chkWeirWall.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.oUTLETDETAILSBindingSource, "WEIRWALLCB", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.chkWeirWall.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.oUTLETDETAILSBindingSource, "WEIRWALLCB", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.chkWeirWall.Location = new System.Drawing.Point(10, 238);
             this.chkWeirWall.Name = "chkWeirWall";
             this.chkWeirWall.Size = new System.Drawing.Size(120, 20);
@@ -840,7 +840,7 @@ namespace LanroTia
             this.lblDevDim7.Location = new System.Drawing.Point(505, 241);
             this.lblDevDim7.Name = "lblDevDim7";
             this.lblDevDim7.Text = "crest length (ft)";
-            this.chkWeirUdef.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.oUTLETDETAILSBindingSource, "WEIRUDEFCB", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.chkWeirUdef.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.oUTLETDETAILSBindingSource, "WEIRUDEFCB", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.chkWeirUdef.Location = new System.Drawing.Point(130, 266);
             this.chkWeirUdef.Name = "chkWeirUdef";
             this.chkWeirUdef.Size = new System.Drawing.Size(210, 20);

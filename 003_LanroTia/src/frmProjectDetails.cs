@@ -215,6 +215,7 @@ namespace LanroTia
                 // Validate commits the focused control's pending edit before EndEdit closes the
                 // row and Update writes it to the database.
                 this.Validate();
+                swlib.WriteBindings(pROJECTBindingSource);
                 this.pROJECTBindingSource.EndEdit();
                 this.pROJECTTableAdapter.Update(lanroTiaSLDataSet.PROJECT);
                 this.pROJECTBindingSource.ResetBindings(false);

@@ -69,6 +69,25 @@ namespace LanroTia
 			}
 		}
 
+		/// <summary>
+		/// Writes the value of every control bound through the binding source into its current row.
+		/// .NET does this in EndEdit; Mono does not, so without it values set by code are not saved.
+		/// An empty box of a number column becomes null, as .NET's formatting writes it.
+		/// </summary>
+		public static void WriteBindings(BindingSource bs)
+		{
+			DataRowView row = bs.Current as DataRowView;
+			foreach (Binding b in bs.CurrencyManager.Bindings)
+			{
+				string field = b.BindingMemberInfo.BindingField;
+				if (row != null && b.PropertyName == "Text" && b.Control.Text.Length == 0
+				    && row.Row.Table.Columns[field].DataType != typeof(string))
+					row[field] = DBNull.Value;
+				else
+					b.WriteValue();
+			}
+		}
+
 		public static void validateDecimalNumber(Object sender)
 		{
 			System.Exception ex = new System.Exception();

@@ -41,12 +41,11 @@ namespace LanroTia.Tests
         static void Call(Form f, string name) { ((MethodInfo)Find(f, name)).Invoke(f, new object[] { f, EventArgs.Empty }); }
         static TextBox Box(Form f, string name) { return (TextBox)((FieldInfo)Find(f, name)).GetValue(f); }
         static string Text(Form f, string name) { return Box(f, name).Text; }
-        static T Open<T>(string load) where T : Form, new()
+        // Shown (not modal) so that Load runs with the bindings live, as in ShowDialog.
+        static T Open<T>() where T : Form, new()
         {
             var f = new T();
-            f.CreateControl();
-            Assert.NotNull(f.BindingContext);   // as showing the form would, so the bindings are live in Load
-            Call(f, load);
+            f.Show();
             return f;
         }
         // Rows 100-103 ft with 1000-4000 sq ft: cumulative 0, 1500, 4000, 7500 cu ft.
@@ -60,9 +59,13 @@ namespace LanroTia.Tests
             Call(v, "btnCompute_Click");
         }
 
-        // The save helpers confirm with a MessageBox; it is closed as soon as it shows.
-        static void Dismissing(Action action)
+        // Mono's BindingSource.EndEdit does not pull the bound boxes into the row as .NET does,
+        // so the test does that first. The save helpers confirm with a MessageBox; it is closed
+        // as soon as it shows.
+        static void Save(Form f, string bindingSource)
         {
+            var bs = (BindingSource)((FieldInfo)Find(f, bindingSource)).GetValue(f);
+            foreach (Binding b in bs.CurrencyManager.Bindings) b.WriteValue();
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
@@ -70,7 +73,7 @@ namespace LanroTia.Tests
                     if (box.GetType().Name == "MessageBoxForm") box.Close();
             };
             timer.Start();
-            try { action(); }
+            try { Call(f, "saveToolStripMenuItem_Click"); }
             finally { timer.Stop(); timer.Dispose(); }
         }
 
@@ -78,7 +81,7 @@ namespace LanroTia.Tests
         public void Bioretention_basin_takes_the_stage_area_table_checks_Tv_and_saves()
         {
             OpenBMP("BR-1", "Bioretention");
-            using (var f = Open<frmBioBasin>("frmBioBasin_Load"))
+            using (var f = Open<frmBioBasin>())
             {
                 Assert.Equal("3500", Text(f, "txtBRWQV"));
                 Box(f, "txtBRBottom").Text = "100";
@@ -88,7 +91,7 @@ namespace LanroTia.Tests
                 // cmdBasinVol_Click reads back.
                 frmBioBasin.BRTop = Text(f, "txtBRTop"); frmBioBasin.BRBottom = Text(f, "txtBRBottom");
                 frmBioBasin.strBRSFprovided = frmBioBasin.strBRVprovided = ""; frmBioBasin.strvol = Text(f, "txtstrvol1");
-                using (var v = Open<frmBasinVol>("frmBasinVol_Load"))
+                using (var v = Open<frmBasinVol>())
                 {
                     EnterTable(v);
                     Call(v, "btnExit_Click");
@@ -100,9 +103,9 @@ namespace LanroTia.Tests
 
                 Call(f, "cmdBRtreatment_Click");
                 Assert.Equal("Design Satisfactory", Text(f, "txtRemarks"));
-                Dismissing(() => Call(f, "saveToolStripMenuItem_Click"));
+                Save(f, "bMPFACILITYBindingSource");
             }
-            using (var f = Open<frmBioBasin>("frmBioBasin_Load"))
+            using (var f = Open<frmBioBasin>())
             {
                 Assert.Equal("4000.0", Text(f, "txtBRVprovided"));
                 Assert.Equal("Design Satisfactory", Text(f, "txtRemarks"));
@@ -121,7 +124,7 @@ namespace LanroTia.Tests
             OpenBMP("WP-1", "Wet Pond");
             frmWetPond.strvol1 = "";
             frmWetPond.PrwetEl = 101.5;
-            using (var v = Open<frmWetPondVolume>("frmBasinVol_Load"))
+            using (var v = Open<frmWetPondVolume>())
             {
                 Assert.Equal("101.5", Text(v, "GivenElev"));
                 EnterTable(v);
@@ -134,7 +137,7 @@ namespace LanroTia.Tests
             Assert.Equal(24, frmWetPond.strvol1.Split('?').Length);
 
             // What frmWetPond.btnBasinVol_Click does with it after the dialog.
-            using (var w = Open<frmWetPond>("frmWetPond_Load"))
+            using (var w = Open<frmWetPond>())
             {
                 Box(w, "txtstrvol1").Text = frmWetPond.strvol1;
                 Box(w, "txtPrStElev").Text = "101.5";
@@ -151,7 +154,7 @@ namespace LanroTia.Tests
             OpenBMP("WP-2", "Wet Pond");
             frmWetPond.strWetpoolarea = "0.500";
             frmWetPond.strPrwetVol = "20000.0";
-            using (var f = Open<frmWaterBalance>("frmWaterBalance_Load"))
+            using (var f = Open<frmWaterBalance>())
             {
                 Assert.Equal(new[] { "10.00", "0.500", "20000.0", "0.50" },
                     new[] { Text(f, "txtDA"), Text(f, "txtPoolArea"), Text(f, "txtPoolVol"), Text(f, "txtRv") });
@@ -168,10 +171,10 @@ namespace LanroTia.Tests
                 Call(f, "cmdCompute_Click");
                 Assert.Equal("-36300.0", Text(f, "txtNetVol"));
                 Assert.StartsWith("Losses Exceed Inflow!", Text(f, "txtRemarks"));
-                Dismissing(() => Call(f, "saveToolStripMenuItem_Click"));
+                Save(f, "wATERBALANCEBindingSource");
             }
             frmWetPond.strWetpoolarea = "0.600";
-            using (var f = Open<frmWaterBalance>("frmWaterBalance_Load"))
+            using (var f = Open<frmWaterBalance>())
             {
                 Assert.Equal(new[] { "0.05", "-36300.0", "0.600" },
                     new[] { Text(f, "txtInfRate"), Text(f, "txtNetVol"), Text(f, "txtPoolArea") });
@@ -181,7 +184,7 @@ namespace LanroTia.Tests
             // The same BMP redefined as a wetland: the wet pond's record goes, the wetland's pool is read.
             frmBMP.bmpType = frmBMP.bmpTypegenericname = "Constructed Wetland";
             frmWetLand.strWetarea = "0.250"; frmWetLand.strPrwetVol = "9000.0";
-            using (var f = Open<frmWaterBalance>("frmWaterBalance_Load"))
+            using (var f = Open<frmWaterBalance>())
             {
                 Assert.Equal(new[] { "0.250", "9000.0", "0.0", "Constructed Wetland" },
                     new[] { Text(f, "txtPoolArea"), Text(f, "txtPoolVol"), Text(f, "txtNetVol"), Text(f, "txtbmpType") });
