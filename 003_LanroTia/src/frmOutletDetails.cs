@@ -283,7 +283,11 @@ namespace LanroTia
 
                 double bottom = ssElev[0];
                 double top = ssElev[ssElev.Count - 1];
-                if (!rbInputSD.Checked)
+                // The user's table is taken again from the frmStageDischarge string, since a
+                // computation from the devices may have filled OutEl/QOUT since.
+                if (rbInputSD.Checked)
+                    decode_SDStr();
+                else
                 {
                     // 17 evenly spaced elevations over the stage-storage table.
                     for (int i = 0; i < OutEl.Length; i++)

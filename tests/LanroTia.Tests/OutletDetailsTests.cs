@@ -93,6 +93,7 @@ namespace LanroTia.Tests
                 // head on its centre: 0.6 * (pi/4 * (4/12)^2) * sqrt(2 * 32.2 * (2.75 - 2/12)).
                 double[] el = Values(Text(f, "txtOutElStr")), q = Values(Text(f, "txtQOutStr"));
                 Assert.Equal(17, el.Length);
+                Assert.Equal(new[] { 11, 11 }, Text(f, "txtVolElevStr").Split('@').Select(t => t.Split('?').Length));
                 Assert.Equal(new[] { 100.0, 111.0 }, new[] { el[0], el[16] });
                 Assert.Equal(0.0, q[0]);
                 Assert.Equal(0.6 * Math.PI / 4 / 9 * Math.Sqrt(64.4 * (2.75 - 2.0 / 12)), q[4], 2);
@@ -154,10 +155,10 @@ namespace LanroTia.Tests
 
                 Assert.True((bool)Call(f, "route_hydrographs"));
                 Assert.Equal(new double[] { 0, 2, 5, 20, 60, 0 }, Values(Text(f, "txtQOutStr")).Take(6));
-                // 1-year: the pond rises above 102 ft, where the user's table gives 2 cfs and
-                // the 4-inch orifice alone would pass under 1 cfs.
-                Assert.InRange(frmOutletDetails.MaxEl1SWM, 102.0, 104.0);
-                Assert.InRange(frmOutletDetails.Q1_SWM, 2.0, 5.0);
+                // The 1-year peak lies on the user's 100-102 ft segment (1 cfs per ft) at the
+                // maximum elevation; the 4-inch orifice alone would pass about a third of it.
+                Assert.InRange(frmOutletDetails.MaxEl1SWM, 100.5, 102.0);
+                Assert.Equal(frmOutletDetails.MaxEl1SWM - 100, frmOutletDetails.Q1_SWM, 1);
                 Assert.InRange(frmOutletDetails.Q100_SWM, 0.01, InflowPeak("100Yr"));
             }
         }
