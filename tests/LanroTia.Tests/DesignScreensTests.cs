@@ -59,13 +59,9 @@ namespace LanroTia.Tests
             Call(v, "btnCompute_Click");
         }
 
-        // Mono's BindingSource.EndEdit does not pull the bound boxes into the row as .NET does,
-        // so the test does that first. The save helpers confirm with a MessageBox; it is closed
-        // as soon as it shows.
-        static void Save(Form f, string bindingSource)
+        // The save helpers confirm with a MessageBox; it is closed as soon as it shows.
+        static void Save(Form f)
         {
-            var bs = (BindingSource)((FieldInfo)Find(f, bindingSource)).GetValue(f);
-            foreach (Binding b in bs.CurrencyManager.Bindings) b.WriteValue();
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
@@ -103,7 +99,7 @@ namespace LanroTia.Tests
 
                 Call(f, "cmdBRtreatment_Click");
                 Assert.Equal("Design Satisfactory", Text(f, "txtRemarks"));
-                Save(f, "bMPFACILITYBindingSource");
+                Save(f);
             }
             using (var f = Open<frmBioBasin>())
             {
@@ -171,7 +167,7 @@ namespace LanroTia.Tests
                 Call(f, "cmdCompute_Click");
                 Assert.Equal("-36300.0", Text(f, "txtNetVol"));
                 Assert.StartsWith("Losses Exceed Inflow!", Text(f, "txtRemarks"));
-                Save(f, "wATERBALANCEBindingSource");
+                Save(f);
             }
             frmWetPond.strWetpoolarea = "0.600";
             using (var f = Open<frmWaterBalance>())
