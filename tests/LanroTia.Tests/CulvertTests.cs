@@ -39,5 +39,17 @@ namespace LanroTia.Tests
             Assert.True(hw[0] > 0.5, "headwater above the inlet invert");
             Assert.True(hw[1] > hw[0], "headwater rises with discharge");
         }
+
+        [Theory]
+        [MemberData(nameof(Services))]
+        public void Tailwater_above_the_crown_puts_the_headwater_above_it(ICulvertServices services)
+        {
+            CulvertProperties culvert = SmallCircularCulvert();
+            culvert.Tailwater = new TailwaterProperties { TailwaterCondition = "ConstantTailwaterElevation", ConstantTailwaterElevation = 4.0 };
+
+            double[] hw = services.Solve(culvert, new[] { 5.0 });
+
+            Assert.True(hw[0] > 4.0, "outlet control: the headwater rises above the tailwater");
+        }
     }
 }
