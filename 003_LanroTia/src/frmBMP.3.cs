@@ -162,13 +162,12 @@ namespace LanroTia
 			current_row = e.RowIndex;
 		}
 		/// <summary>
-		/// Browsing: show the upstream volumes and the level list of the selected record, and make it
-		/// the current BMP for the HYDRO_DBSL methods.
+		/// Browsing: show the upstream volumes and the level list of the selected record. current_bmpid
+		/// is left to the actions (Delete still names the removed BMP when the selection moves on).
 		/// </summary>
 		private void BMPdataGridView2_SelectionChanged(object sender, EventArgs e)
 		{
 			if (GBBMPDetails.Enabled) return;
-			current_bmpid = BMP_ID.Text;
 			decode_DFStr();
 			reload_DesignLevels();
 		}

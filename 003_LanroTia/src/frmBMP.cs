@@ -17,6 +17,8 @@ namespace LanroTia
             InitializeComponent();
             // An empty TCPREOPTION/TCPOSTOPTION (a new record) shows as unchecked.
             CBTcPost.DataBindings["Checked"].NullValue = false; CBTcPre.DataBindings["Checked"].NullValue = false;
+            // The Rational Method group (Part II C only) lies over the subarea tables, added before it.
+            GBRMArea.BringToFront();
         }
 
         private void frmBMP_Load(object sender, EventArgs e)

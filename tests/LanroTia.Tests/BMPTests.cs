@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Data.SQLite;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -188,6 +190,65 @@ namespace LanroTia.Tests
                 Assert.Equal(3.5, frmBMP.TDA, 3);
             }
             finally { CloseScreen(f); }
+        }
+
+        /// <summary>
+        /// Runs the action and answers its message boxes with Yes (or closes them); returns their texts.
+        /// </summary>
+        static List<string> AnsweringYes(Action action)
+        {
+            var texts = new List<string>();
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (box.GetType().Name != "MessageBoxForm" || !box.Visible) continue;
+                    texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
+                    var buttons = (Button[])box.GetType().GetField("buttons", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+                    Button yes = buttons == null ? null : Array.Find(buttons, b => b != null && b.Text.Replace("&", "") == "Yes");
+                    if (yes != null) yes.PerformClick(); else box.Close();
+                }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return texts;
+        }
+
+        [Fact]
+        public void Deleted_BMP_is_gone_after_reload_and_named_in_the_messages()
+        {
+            OpenProject();
+            var f = OpenScreen();
+            try
+            {
+                AddBMP(f, "1", null); AddBMP(f, "2", "1");
+                Select(f, "2");
+                // Removing the row moves the grid selection to BMP 1 before the second message.
+                var texts = AnsweringYes(() => Call(f, "deleteBMPToolStripMenuItem_Click", f, EventArgs.Empty));
+                Assert.Equal(new[] { "Delete Current BMP Record -2?", "Current BMP Record -2 deleted from the project!" }, texts);
+            }
+            finally { CloseScreen(f); }
+            f = OpenScreen();
+            try
+            {
+                Assert.Equal(1, HYDRO_DBSL.SearchBMPRecords());
+                Select(f, "1");
+            }
+            finally { CloseScreen(f); }
+        }
+
+        [Fact]
+        public void Rational_Method_group_lies_over_the_subarea_tables()
+        {
+            // Part II C shows GBRMArea in the place of GBPre/GBPost; under them its buttons can't be clicked.
+            using (var f = new frmBMP())
+            {
+                var rm = Ctl<Control>(f, "GBRMArea");
+                Assert.True(rm.Parent.Controls.GetChildIndex(rm) < rm.Parent.Controls.GetChildIndex(Ctl<Control>(f, "GBPre")));
+                Assert.True(rm.Parent.Controls.GetChildIndex(rm) < rm.Parent.Controls.GetChildIndex(Ctl<Control>(f, "GBPost")));
+            }
         }
 
         [Fact]
