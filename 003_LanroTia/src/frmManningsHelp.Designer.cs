@@ -40,12 +40,12 @@ namespace LanroTia
             new System.Windows.Forms.ListViewItem(new string[] {"Woods: dense underbrush", "0.80"})});
             this.listView1.Location = new System.Drawing.Point(12, 12);
             this.listView1.Name = "listView1";
-            this.listView1.Size = new System.Drawing.Size(410, 202);
+            this.listView1.Size = new System.Drawing.Size(460, 202);
             this.listView1.TabIndex = 0;
             this.listView1.UseCompatibleStateImageBehavior = false;
             this.listView1.View = System.Windows.Forms.View.Details;
             this.columnHeader1.Text = "Surface Description";
-            this.columnHeader1.Width = 300;
+            this.columnHeader1.Width = 350;
             this.columnHeader2.Text = "Manning's n";
             this.columnHeader2.Width = 90;
             // 
@@ -53,14 +53,14 @@ namespace LanroTia
             // 
             this.label1.Location = new System.Drawing.Point(12, 220);
             this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(410, 30);
+            this.label1.Size = new System.Drawing.Size(460, 30);
             this.label1.TabIndex = 1;
             this.label1.Text = "Roughness coefficients for sheet flow (NRCS TR-55, Table 3-1). Grass values apply to the conserved area / filter strip.";
             // 
             // btnClose
             // 
             this.btnClose.DialogResult = System.Windows.Forms.DialogResult.OK;
-            this.btnClose.Location = new System.Drawing.Point(332, 256);
+            this.btnClose.Location = new System.Drawing.Point(382, 256);
             this.btnClose.Name = "btnClose";
             this.btnClose.Size = new System.Drawing.Size(75, 23);
             this.btnClose.TabIndex = 2;
@@ -73,7 +73,7 @@ namespace LanroTia
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.CancelButton = this.btnClose;
-            this.ClientSize = new System.Drawing.Size(434, 292);
+            this.ClientSize = new System.Drawing.Size(484, 292);
             this.Controls.Add(this.btnClose);
             this.Controls.Add(this.label1);
             this.Controls.Add(this.listView1);

@@ -49,14 +49,16 @@ namespace LanroTia
                 // Reset first so that a failed fill leaves 0, and the load handler then opens a
                 // new blank record.
                 this.outfallrecs = 0;
-                this.oUTFALLTableAdapter.Connection = HYDRO_DBSL.SWMDBConnection;
-                this.oUTFALLTableAdapter.ClearBeforeFill = true;
-                this.oUTFALLTableAdapter.FillByOutfall_NO(this.lanroTiaSLDataSet.OUTFALL, frmProject.huc_id, frmProject.outfall_id);
-                this.outfallrecs = this.oUTFALLBindingSource.Count;
+                // The HUC list is filled first: the HUC number of an existing outfall can only
+                // select its item once the list is there, or the save writes a blank HUC.
                 this.hUCTableAdapter.Connection = HYDRO_DBSL.SWMDBConnection;
                 this.hUCTableAdapter.ClearBeforeFill = true;
                 this.hUCTableAdapter.FillByHUCNUMBERS(this.lanroTiaSLDataSet.HUC);
                 this.hucrecs = this.hUCBindingSource.Count;
+                this.oUTFALLTableAdapter.Connection = HYDRO_DBSL.SWMDBConnection;
+                this.oUTFALLTableAdapter.ClearBeforeFill = true;
+                this.oUTFALLTableAdapter.FillByOutfall_NO(this.lanroTiaSLDataSet.OUTFALL, frmProject.huc_id, frmProject.outfall_id);
+                this.outfallrecs = this.oUTFALLBindingSource.Count;
             }
             catch (Exception exception)
             {

@@ -104,6 +104,22 @@ namespace LanroTia.Tests
         }
 
         [Fact]
+        public void Edit_Outfall_shows_the_outfall_with_its_own_HUC()
+        {
+            OpenProject(Project, Outfall1, Outfall2);
+            frmProject.huc_id = "020700100102"; frmProject.outfall_id = "OF-2";   // the selected outfall; not the first HUC of the list
+
+            using (var form = new frmOutfallDetails())
+            {
+                form.Show();   // its Load fills the lists
+
+                // the save writes this text back as the outfall's HUC number
+                var huc = (System.Windows.Forms.ComboBox)typeof(frmOutfallDetails).GetField("txtHUC_Number", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                Assert.Equal("020700100102", huc.Text);
+            }
+        }
+
+        [Fact]
         public void Deleting_removes_the_outfall_and_its_analysis()
         {
             var form = OpenProject(Project, Outfall1, Outfall2,
