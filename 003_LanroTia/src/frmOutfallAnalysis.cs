@@ -542,6 +542,16 @@ namespace LanroTia {
 
         public frmOutfallAnalysis() {
             InitializeComponent();
+            // runffReduction blanks the peak boxes that do not apply, and their columns are
+            // numbers. Mono's binding refuses an empty text when it validates, which keeps the form
+            // from closing, so an empty box is parsed as DBNull (as swlib.WriteBindings saves it).
+            foreach (Control box in new Control[] { txtQpostSWM_1, txtQpostSWM_2, txtQpostSWM_10,
+                txtQpostSub_1, txtQpostSub_2, txtQpostSub_10, txtQpostOut_1, txtQpostOut_2, txtQpostOut_10 })
+                box.DataBindings["Text"].Parse += blank_as_null;
+        }
+
+        private void blank_as_null(object sender, ConvertEventArgs e) {
+            if ("".Equals(e.Value)) e.Value = DBNull.Value;
         }
 
         /// <summary>
