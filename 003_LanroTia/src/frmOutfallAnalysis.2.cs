@@ -524,6 +524,8 @@ namespace LanroTia
                 // The tab is reset to "0.0" before it is refilled, so fields that are not assigned
                 // below show zero rather than stale values.
                 clear_RRcurrentdata();
+                // txtRRAchieved is on the tab too; the next analysis and the report read it.
+                txtRRAchieved.Text = RRAchieved.ToString("0");
 
                 txtRD_1.Text = TRF1.ToString("0.00");
                 txtRD_2.Text = TRF2.ToString("0.00");

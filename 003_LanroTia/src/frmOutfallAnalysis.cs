@@ -542,12 +542,6 @@ namespace LanroTia {
 
         public frmOutfallAnalysis() {
             InitializeComponent();
-            // runffReduction blanks the peak boxes that do not apply, and their columns are
-            // numbers. Mono's binding refuses an empty text when it validates, which keeps the form
-            // from closing, so an empty box is parsed as DBNull (as swlib.WriteBindings saves it).
-            foreach (Control box in new Control[] { txtQpostSWM_1, txtQpostSWM_2, txtQpostSWM_10,
-                txtQpostSub_1, txtQpostSub_2, txtQpostSub_10, txtQpostOut_1, txtQpostOut_2, txtQpostOut_10 })
-                box.DataBindings["Text"].Parse += blank_as_null;
         }
 
         private void blank_as_null(object sender, ConvertEventArgs e) {
@@ -563,6 +557,13 @@ namespace LanroTia {
         private void frrmOutfallAnalysis_Load(object sender, EventArgs e) {
             try {
                 bind_data_sources();
+                // Boxes of number columns can be empty (a new row before an analysis, the peaks
+                // runffReduction blanks). Mono's binding refuses an empty text when it validates,
+                // which keeps the form from closing, so it is parsed as DBNull (as
+                // swlib.WriteBindings saves it). The bindings are listed once the form is shown.
+                foreach (Binding b in oUTFALLANALYSISBindingSource.CurrencyManager.Bindings)
+                    if (b.PropertyName == "Text" && lanroTiaSLDataSet.OUTFALLANALYSIS.Columns[b.BindingMemberInfo.BindingField].DataType != typeof(string))
+                        b.Parse += blank_as_null;
                 if (OFArecs == 0) {
                     // AddNew has to come before init_formdata, because the bound text boxes only
                     // take the defaults once a current row exists.

@@ -152,6 +152,25 @@ namespace LanroTia.Tests
         }
 
         [Fact]
+        public void New_analysis_is_saved_closes_and_reloads()
+        {
+            OpenProject();
+            var f = OpenScreen();
+            Enter(f, "txtSATAx", "3.00");
+            Enter(f, "txtSAIA", "1.50");
+            WithDialogs(() => Call(f, "saveToolStripMenuItem_Click"));
+            // the peak boxes of the new row are still empty: File > Exit must close the form all the same
+            Call(f, "exitToolStripMenuItem_Click");
+            Application.DoEvents();
+            Assert.True(f.IsDisposed || !f.Visible, "the form closes");
+            using (f = OpenScreen())
+            {
+                Assert.Equal(3.0, Convert.ToDouble(Text(f, "txtSATAx")));
+                Assert.Equal(1.5, Convert.ToDouble(Text(f, "txtSAIA")));
+            }
+        }
+
+        [Fact]
         public void TMDL_analysis_fills_the_runoff_reduction_and_peak_discharges()
         {
             OpenProject();
@@ -174,6 +193,8 @@ namespace LanroTia.Tests
                 Assert.Equal("0.40", Text(f, "txtQpostSWM_1"));
                 Assert.Equal("2.10", Text(f, "txtQpostSWM_10"));
                 Assert.True(Ctl<Button>(f, "btnGenerateHydrograph").Enabled);
+                // the runoff reduction of the outfall stays shown, for the report and the next analysis
+                Assert.Equal("1200", Text(f, "txtRRAchieved"));
                 Assert.True(Ctl<Button>(f, "btnOFDesignCriteria").Enabled);
             }
         }
