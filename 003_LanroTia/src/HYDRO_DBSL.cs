@@ -300,6 +300,13 @@ namespace LanroTia
                 sqlCom.Parameters.AddWithValue("@outfall", outfallid);
                 sqlCom.ExecuteNonQuery();
 
+                strSql = "UPDATE OUTFALLANALYSIS SET OUTFALL_NUMBER = @newid WHERE HUC_NUMBER = @huc AND OUTFALL_NUMBER = @outfall";
+                sqlCom = new SQLiteCommand(strSql, conn);
+                sqlCom.Parameters.AddWithValue("@newid", new_idnumber);
+                sqlCom.Parameters.AddWithValue("@huc", huc_id);
+                sqlCom.Parameters.AddWithValue("@outfall", outfallid);
+                sqlCom.ExecuteNonQuery();
+
                 strSql = "UPDATE BMP SET OUTFALL_NUMBER = @newid WHERE HUC_NUMBER = @huc AND OUTFALL_NUMBER = @outfall";
                 sqlCom = new SQLiteCommand(strSql, conn);
                 sqlCom.Parameters.AddWithValue("@newid", new_idnumber);

@@ -554,8 +554,8 @@ namespace LanroTia
         }
 
         /// <summary>
-        /// Mode strings are matched exactly; an unknown mode changes nothing. SAVEAS and CLOSE
-        /// leave the Save Project As item as it was.
+        /// Mode strings are matched exactly; an unknown mode changes nothing. SAVEAS leaves the
+        /// Save Project As item as it was.
         /// </summary>
         private void activate_menu(string user_mode)
         {
@@ -614,6 +614,7 @@ namespace LanroTia
                     {
                         closeProjectToolStripMenuItem.Enabled = false;
                         openProjectToolStripMenuItem.Enabled = true;
+                        saveProjectAstoolStripMenuItem.Enabled = false;
                         createNewProjectToolStripMenuItem.Enabled = true;
                         updateProjectDetailsToolStripMenuItem.Enabled = false;
                         break;

@@ -228,11 +228,22 @@ namespace LanroTia
         }
 
         /// <summary>
-        /// Deletes the selected outfall: its related records first, then its OUTFALL row.
+        /// Deletes the selected outfall: its related records and its BMPs with theirs first, then
+        /// its OUTFALL row.
         /// </summary>
         private void deleteOutfall()
         {
             HYDRO_DBSL.deleteOutfallRelatedRecords(huc_id, outfall_id);
+
+            LanroTiaSLDataSetTableAdapters.BMPTableAdapter bMPTableAdapter = new LanroTiaSLDataSetTableAdapters.BMPTableAdapter();
+            bMPTableAdapter.Connection = HYDRO_DBSL.SWMDBConnection;
+            bMPTableAdapter.Fill(this.lanroTiaSLDataSet.BMP, huc_id, outfall_id);
+            foreach (DataRow row in this.lanroTiaSLDataSet.BMP.Select())
+            {
+                HYDRO_DBSL.deleteBMPRelatedRecords(huc_id, outfall_id, row["BMP_ID"].ToString());
+                row.Delete();
+            }
+            bMPTableAdapter.Update(this.lanroTiaSLDataSet.BMP);
 
             oUTFALLTableAdapter.Connection = HYDRO_DBSL.SWMDBConnection;
             oUTFALLTableAdapter.ClearBeforeFill = true;

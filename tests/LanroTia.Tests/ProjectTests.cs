@@ -104,6 +104,18 @@ namespace LanroTia.Tests
         }
 
         [Fact]
+        public void Renumbering_keeps_the_outfall_analysis_under_the_new_number()
+        {
+            var form = OpenProject(Project, Outfall1, Outfall2,
+                "INSERT INTO OUTFALLANALYSIS (HUC_NUMBER, OUTFALL_NUMBER) VALUES ('020700100101', 'OF-1')");
+
+            Assert.True((bool)Call(form, "modifyOutfallNumber", "OF-10"));
+
+            Assert.Equal(1L, Count("SELECT COUNT(*) FROM OUTFALLANALYSIS WHERE OUTFALL_NUMBER = 'OF-10'"));
+            Assert.Equal(0L, Count("SELECT COUNT(*) FROM OUTFALLANALYSIS WHERE OUTFALL_NUMBER = 'OF-1'"));
+        }
+
+        [Fact]
         public void Edit_Outfall_shows_the_outfall_with_its_own_HUC()
         {
             OpenProject(Project, Outfall1, Outfall2);
@@ -132,6 +144,35 @@ namespace LanroTia.Tests
             Assert.Equal("OF-2", frmProject.outfall_id);
             Assert.Equal(0L, Count("SELECT COUNT(*) FROM OUTFALLANALYSIS"));
             Assert.Equal(1L, Count("SELECT COUNT(*) FROM OUTFALL"));
+        }
+
+        [Fact]
+        public void Deleting_an_outfall_removes_its_BMPs_and_their_records()
+        {
+            var form = OpenProject(Project, Outfall1, Outfall2, Bmp2,
+                "INSERT INTO BMP (BMP_ID, HUC_NUMBER, OUTFALL_NUMBER) VALUES ('B-1', '020700100101', 'OF-1'), ('B-2', '020700100101', 'OF-1')",
+                "INSERT INTO BMPFACILITY (BMP_ID, HUC_NUMBER, OUTFALL_NUMBER) VALUES ('B-1', '020700100101', 'OF-1')",
+                "INSERT INTO OUTLETANALYSIS (BMP_ID, HUC_NUMBER, OUTFALL_NUMBER) VALUES ('B-2', '020700100101', 'OF-1')",
+                "INSERT INTO OUTLETDETAILS (BMP_ID, HUC_NUMBER, OUTFALL_NUMBER) VALUES ('B-2', '020700100101', 'OF-1')");
+
+            Call(form, "deleteOutfall");
+
+            foreach (string table in new[] { "BMP", "BMPFACILITY", "OUTLETANALYSIS", "OUTLETDETAILS" })
+                Assert.Equal(0L, Count("SELECT COUNT(*) FROM " + table + " WHERE OUTFALL_NUMBER = 'OF-1'"));
+            Assert.Equal(1L, Count("SELECT COUNT(*) FROM BMP"));   // OF-2's BMP stays
+        }
+
+        [Fact]
+        public void Closing_a_project_disables_Save_Project_As()
+        {
+            using (var main = new frmMain())
+            {
+                typeof(frmMain).GetMethod("activate_menu", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { "OPEN" });
+                typeof(frmMain).GetMethod("closeCurrentProject", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, null);
+
+                var saveAs = (System.Windows.Forms.ToolStripMenuItem)typeof(frmMain).GetField("saveProjectAstoolStripMenuItem", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main);
+                Assert.False(saveAs.Enabled);
+            }
         }
     }
 }
