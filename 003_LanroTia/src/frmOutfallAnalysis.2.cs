@@ -463,15 +463,18 @@ namespace LanroTia
         private void btnOFDesignCriteria_Click(object sender, EventArgs e)
         {
             // A Part II C project has its own criteria form and flag layout, kept in
-            // frmOutfallAnalysis_2C; its remarks go to the Part II C remark boxes.
+            // frmOutfallAnalysis_2C; its string and remarks are saved in the same columns as
+            // Part II B's and shown in the Part II C remark boxes.
             if (frmProject.current_CRP == "YES")
             {
                 Form frm2C = new frmProjectAnalysisCriteria2C();
+                frmOutfallAnalysis_2C.OFCriteriastr = txtOFCAstr.Text;
                 frmOutfallAnalysis_2C.remarks1 = "";
                 frmOutfallAnalysis_2C.remarks2 = "";
                 frm2C.ShowDialog();
-                txtremarks2_2C.Text = frmOutfallAnalysis_2C.remarks1;
-                txtremarks3_2C.Text = frmOutfallAnalysis_2C.remarks2;
+                txtOFCAstr.Text = frmOutfallAnalysis_2C.OFCriteriastr;
+                txtremarks1.Text = txtremarks2_2C.Text = frmOutfallAnalysis_2C.remarks1;
+                txtremarks2.Text = txtremarks3_2C.Text = frmOutfallAnalysis_2C.remarks2;
                 return;
             }
 
@@ -595,13 +598,12 @@ namespace LanroTia
                 }
 
                 // Both allowed flows are recomputed only when RVRR1 is nonzero. Otherwise the
-                // previous field values are kept, which avoids dividing by zero in _qAllowed.
+                // previous field values are kept, which avoids dividing by zero.
                 if (RVRR1 != 0)
                 {
                     //expected flow for woods
                     _qAllowedForest = QF1 * lSA_F * RVF1
-                            / lSA
-                            * RVRR1;   
+                            / (lSA * RVRR1);
                     _qAllowed = IMPFACTOR * QE1 * lSA * RVE1
                         / (RVRR1 * lSA_F);
 

@@ -146,7 +146,7 @@ namespace LanroTia {
                 TRF2 = Convert.ToDouble(frmProject.RF2);
                 TRF10 = Convert.ToDouble(frmProject.RF10);
                 if (SDA != 0) {
-                    RCN_F = Math.Round((((SAFA + SATA + SAIA) * 30 + (SAFB + SATB + SAIB) * 55 + (SAFC + SATC + SAIC) * 70 + (SAFD + SATD + SAID) * 70) / SDA),2);
+                    RCN_F = Math.Round((((SAFA + SATA + SAIA) * 30 + (SAFB + SATB + SAIB) * 55 + (SAFC + SATC + SAIC) * 70 + (SAFD + SATD + SAID) * 77) / SDA),2);
                     if (RCN_F != 0)
                         SatF = (1000 / RCN_F) - 10;
                 }

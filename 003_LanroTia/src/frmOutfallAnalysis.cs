@@ -582,6 +582,9 @@ namespace LanroTia {
                 // them whether the energy-balance fields are shown.
                 OFCriteriastr = txtOFCAstr.Text;
                 decode_radiobuttons();
+                // A Part II C project's remarks are saved in the same columns.
+                txtremarks2_2C.Text = txtremarks1.Text;
+                txtremarks3_2C.Text = txtremarks2.Text;
                 enable_frames();
                 // bind_data_sources switches to the second tab, so the first tab is selected again
                 // at the end of loading.

@@ -223,5 +223,61 @@ namespace LanroTia.Tests
             }
             finally { frmProject.current_CRP = "NO"; }
         }
+
+        [Fact]
+        public void Part_II_C_criteria_and_remarks_come_back_when_the_outfall_is_reopened()
+        {
+            OpenProject();
+            frmProject.current_CRP = "YES";
+            try
+            {
+                string remarks1 = null, remarks2 = null;
+                using (var f = OpenScreen())
+                {
+                    WithDialogs(() => Call(f, "btnOFDesignCriteria_Click"), dialog =>
+                    {
+                        ((RadioButton)dialog.GetType().GetField("rb_Method2", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).Checked = true;
+                        ((RadioButton)dialog.GetType().GetField("rbFP_MC", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).Checked = true;
+                        Call(dialog, "btnSave_Click");
+                        dialog.Close();
+                    });
+                    remarks1 = frmOutfallAnalysis_2C.remarks1; remarks2 = frmOutfallAnalysis_2C.remarks2;
+                    WithDialogs(() => Call(f, "saveToolStripMenuItem_Click"));
+                }
+                // a new start: the statics are empty
+                frmOutfallAnalysis_2C.OFCriteriastr = frmOutfallAnalysis_2C.remarks1 = frmOutfallAnalysis_2C.remarks2 = "";
+                using (var f = OpenScreen())
+                {
+                    Assert.NotEqual("", remarks1);
+                    Assert.Equal(new[] { remarks1, remarks2 }, new[] { Text(f, "txtremarks2_2C"), Text(f, "txtremarks3_2C") });
+                    bool method2 = false, manmade = false;
+                    WithDialogs(() => Call(f, "btnOFDesignCriteria_Click"), dialog =>
+                    {
+                        method2 = ((RadioButton)dialog.GetType().GetField("rb_Method2", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).Checked;
+                        manmade = ((RadioButton)dialog.GetType().GetField("rbFP_MC", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).Checked;
+                        dialog.Close();
+                    });
+                    Assert.True(method2 && manmade, "the saved choices are restored");
+                }
+            }
+            finally { frmProject.current_CRP = "NO"; }
+        }
+
+        [Fact]
+        public void Forest_curve_number_and_1_year_limit_of_an_all_D_outfall()
+        {
+            OpenProject();
+            using (var f = OpenScreen())
+            {
+                Enter(f, "txtSATDx", "1.00");
+                Enter(f, "txtSATD", "0.40"); Enter(f, "txtSAID", "0.40");
+                WithDialogs(() => Call(f, "btnTMDLAnalysis_Click"));
+
+                Assert.Equal("77.0", Text(f, "txtCN_F"));
+                // Qforest x RVforest x A_forest / (RVdeveloped x A)
+                double limit = frmOutfallAnalysis.QF1 * frmOutfallAnalysis.RVF1 * 0.8 / (frmOutfallAnalysis.RVRR1 * 1.0);
+                Assert.Equal(Math.Round(limit, 2, MidpointRounding.AwayFromZero).ToString("0.00"), Text(f, "txttemp3"));
+            }
+        }
     }
 }
