@@ -319,7 +319,9 @@ namespace LanroTia
                     this.txtElev0.Enabled = false;
                     this.txtArea0.Focus ();
                 } else if (frmBMP.bmpType == "Infiltration" ||
-                           frmBMP.bmpType == "Infiltration II")
+                           frmBMP.bmpType == "Infiltration I" ||
+                           frmBMP.bmpType == "Infiltration II" ||
+                           frmBMP.bmpType == "Dry Well/French Drain (Microinfiltration)")
                 {
                     this.groupBox3.Visible = true;
                     if (frmInfBasin.strvol.Length > 0)
@@ -393,7 +395,9 @@ namespace LanroTia
                 this.GivenElev.Text = frmBioBasin.BRTop;
                 this.txtElev0.Text = frmBioBasin.BRBottom;
             } else if (frmBMP.bmpType == "Infiltration" ||
-                       frmBMP.bmpType == "Infiltration II")
+                       frmBMP.bmpType == "Infiltration I" ||
+                       frmBMP.bmpType == "Infiltration II" ||
+                       frmBMP.bmpType == "Dry Well/French Drain (Microinfiltration)")
             {
                 this.GivenElev.Text = frmInfBasin.BRTop;
                 this.txtElev0.Text = frmInfBasin.BRBottom;
@@ -471,7 +475,9 @@ namespace LanroTia
                     frmBMP.bmpType == "Bioretention Basin" ||
                     frmBMP.bmpType == "Bioretention Filter" ||
                     frmBMP.bmpType == "Infiltration" ||
+                    frmBMP.bmpType == "Infiltration I" ||
                     frmBMP.bmpType == "Infiltration II" ||
+                    frmBMP.bmpType == "Dry Well/French Drain (Microinfiltration)" ||
                     this is frmWetPondVolume)
                 {
                     // GivenElev is filled only from the parent form. If it is empty or not
@@ -814,7 +820,9 @@ namespace LanroTia
             {
                 frmBioBasin.strvol = s;
             } else if (frmBMP.bmpType == "Infiltration" ||
-                       frmBMP.bmpType == "Infiltration II")
+                       frmBMP.bmpType == "Infiltration I" ||
+                       frmBMP.bmpType == "Infiltration II" ||
+                       frmBMP.bmpType == "Dry Well/French Drain (Microinfiltration)")
             {
                 frmInfBasin.strvol = s;
             } else if (frmBMP.bmpType == "Extended Detention Basin" ||
@@ -843,7 +851,9 @@ namespace LanroTia
             {
                 s = frmBioBasin.strvol;
             } else if (frmBMP.bmpType == "Infiltration" ||
-                       frmBMP.bmpType == "Infiltration II")
+                       frmBMP.bmpType == "Infiltration I" ||
+                       frmBMP.bmpType == "Infiltration II" ||
+                       frmBMP.bmpType == "Dry Well/French Drain (Microinfiltration)")
             {
                 s = frmInfBasin.strvol;
             } else if (frmBMP.bmpType == "Extended Detention Basin" ||
@@ -881,7 +891,9 @@ namespace LanroTia
                 this.GivenElev.Text = frmBioBasin.BRTop;
                 this.txtElev0.Text = frmBioBasin.BRBottom;
             } else if (frmBMP.bmpType == "Infiltration" ||
-                       frmBMP.bmpType == "Infiltration II")
+                       frmBMP.bmpType == "Infiltration I" ||
+                       frmBMP.bmpType == "Infiltration II" ||
+                       frmBMP.bmpType == "Dry Well/French Drain (Microinfiltration)")
             {
                 this.GivenElev.Text = frmInfBasin.BRTop;
                 this.txtElev0.Text = frmInfBasin.BRBottom;
@@ -904,7 +916,9 @@ namespace LanroTia
                 frmBioBasin.strBRSFprovided = this.txtSurfaceArea.Text;
                 frmBioBasin.strBRVprovided = this.txtVolume.Text;
             } else if (frmBMP.bmpType == "Infiltration" ||
-                       frmBMP.bmpType == "Infiltration II")
+                       frmBMP.bmpType == "Infiltration I" ||
+                       frmBMP.bmpType == "Infiltration II" ||
+                       frmBMP.bmpType == "Dry Well/French Drain (Microinfiltration)")
             {
                 frmInfBasin.strBRSFprovided = this.txtSurfaceArea.Text;
                 frmInfBasin.strBRVprovided = this.txtVolume.Text;

@@ -53,6 +53,7 @@ namespace LanroTia
 						txtbmpType.Text = frmBMP.bmpType;
 						ReqBasinVol1.Text = frmBMP.bmptv;
 						txtDApost.Text = frmBMP.TDA.ToString("0.00");
+						DApost = Convert.ToDouble(txtDApost.Text);
 					}
 				}
 				if ((OptN.Checked == true)) {
@@ -78,6 +79,7 @@ namespace LanroTia
 			Outfall_Number.Text = frmProject.outfall_id;
 			txtbmpType.Text = frmBMP.bmpType;
 			txtDApost.Text = frmBMP.TDA.ToString("0.00");
+			DApost = Convert.ToDouble(txtDApost.Text);
 			OptN.Checked = true;
 
 			ReqBasinVol1.Text = frmBMP.bmptv;

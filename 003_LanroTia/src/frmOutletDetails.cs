@@ -452,9 +452,10 @@ namespace LanroTia
         }
 
         /// <summary>
-        /// An orifice flows as a weir over its invert until the water covers it, then as an
-        /// orifice under the head on its centre, whichever is smaller. A circular orifice has
-        /// diameter height; a rectangular one is height by width.
+        /// An orifice flows as a weir over its invert or as an orifice under the head on its
+        /// centre, whichever is smaller; until the water covers it the orifice flow is the one at
+        /// its crown, so the rating does not fall there. A circular orifice has diameter height; a
+        /// rectangular one is height by width.
         /// </summary>
         private double orifice_flow(double el, double invert, double height, double width, string shape)
         {
@@ -464,9 +465,7 @@ namespace LanroTia
             bool circular = shape != "Rectangular";
             double area = circular ? Math.PI * height * height / 4 : height * width;
             double weir = 3.33 / frmBMP.KU * (circular ? height : width) * Math.Pow(h, 1.5);
-            if (h <= height)
-                return weir;
-            return Math.Min(weir, frmBMP.KU * frmBMP.C_Orifice * area * Math.Sqrt(2 * frmBMP.gval * (h - height / 2)));
+            return Math.Min(weir, frmBMP.KU * frmBMP.C_Orifice * area * Math.Sqrt(2 * frmBMP.gval * (Math.Max(h, height) - height / 2)));
         }
 
         /// <summary>

@@ -84,6 +84,7 @@ namespace LanroTia
                     Outfall_Number.Text = frmProject.outfall_id;
                     txtbmpType.Text = frmBMP.bmpType;
                     txtDApost.Text = frmBMP.TDA.ToString("0.00");
+                    DApost = Convert.ToDouble(txtDApost.Text);
                     ReqWetVol1.Text = frmBMP.bmptv;
                 }
 
@@ -108,6 +109,7 @@ namespace LanroTia
             Outfall_Number.Text = frmProject.outfall_id;
             txtbmpType.Text = frmBMP.bmpType;
             txtDApost.Text = frmBMP.TDA.ToString("0.00");
+            DApost = Convert.ToDouble(txtDApost.Text);
             OptN.Checked = true;
             ReqWetVol1.Text = frmBMP.bmptv;
         }

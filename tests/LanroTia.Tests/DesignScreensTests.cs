@@ -1,4 +1,5 @@
 using System;
+using System.Data.SQLite;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -111,6 +112,59 @@ namespace LanroTia.Tests
                 Box(f, "txtBRVprovided").Text = "1500.0";
                 Call(f, "cmdBRtreatment_Click");
                 Assert.Equal("Design Inadequate! Please Review", Text(f, "txtRemarks"));
+            }
+        }
+
+        [Fact]
+        public void Infiltration_I_and_dry_well_tables_return_to_the_infiltration_basin()
+        {
+            foreach (string type in new[] { "Infiltration I", "Dry Well/French Drain (Microinfiltration)" })
+            {
+                OpenBMP("IB-1", type);
+                // the statics frmInfBasin.cmdBasinVol_Click sets
+                frmInfBasin.BRTop = "102"; frmInfBasin.BRBottom = "100";
+                frmInfBasin.strBRSFprovided = frmInfBasin.strBRVprovided = frmInfBasin.strvol = "";
+                using (var v = Open<frmBasinVol>())
+                {
+                    Assert.Equal("102", Text(v, "GivenElev"));
+                    EnterTable(v);
+                    Call(v, "btnExit_Click");
+                }
+                Assert.Equal(new[] { "3000.0", "4000.0" }, new[] { frmInfBasin.strBRSFprovided, frmInfBasin.strBRVprovided });
+                Assert.StartsWith("100?1000?101?2000?102?3000?103?4000?", frmInfBasin.strvol);
+            }
+        }
+
+        [Fact]
+        public void Yes_on_a_new_extended_detention_design_takes_the_BMP_drainage_area()
+        {
+            OpenBMP("ED-1", "Extended Detention Basin");
+            frmBMP.TDA = 2;
+            using (var f = Open<frmExtendedDetention>())
+            {
+                Call(f, "optY_Click");
+                Assert.Equal("3618.00", Text(f, "ReqWetVol"));
+            }
+        }
+
+        [Fact]
+        public void Reopened_wet_pond_checks_the_pool_area_against_the_BMP_drainage_area()
+        {
+            OpenBMP("WP-3", "Wet Pond");
+            frmBMP.TDA = 6.5;
+            using (var conn = new SQLiteConnection("Data Source=" + frmMain.current_database))
+            {
+                conn.Open();
+                new SQLiteCommand("INSERT INTO BMPFACILITY (BMP_ID, OUTFALL_NUMBER, HUC_NUMBER, BMPTYPE) VALUES ('WP-3', 'OF-1', '020700100101', 'Wet Pond')", conn).ExecuteNonQuery();
+            }
+            using (var f = Open<frmWetPond>())
+            {
+                // pool at 101 ft: 3746 sq ft = 0.086 ac, short of 2 % of 6.5 ac (0.130 ac)
+                Box(f, "txtstrvol1").Text = "100?1000?101?3746?102?6000" + string.Concat(Enumerable.Repeat("?0", 18));
+                Box(f, "txtPrStElev").Text = "101";
+                Call(f, "btnComputeStorage_Click");
+                Assert.Equal("0.086", f.txtWetarea.Text);
+                Assert.Equal("Increase Wet Pool Area", f.lblSAresult1.Text);
             }
         }
 

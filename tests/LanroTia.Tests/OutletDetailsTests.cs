@@ -139,6 +139,21 @@ namespace LanroTia.Tests
         }
 
         [Fact]
+        public void Orifice_rating_never_falls_as_the_stage_rises()
+        {
+            OpenBMP();
+            using (var f = OpenScreen())
+            {
+                Ctl<CheckBox>(f, "chkOrifice1").Checked = true;
+                Ctl<TextBox>(f, "txtOrifice1El").Text = "100"; Ctl<TextBox>(f, "txtOrifice1Dia").Text = "3";
+                // 0.01 ft steps over the crown at 100.25 ft
+                double[] q = Enumerable.Range(0, 60).Select(i => (double)Call(f, "device_discharge", 100 + i / 100.0)).ToArray();
+                for (int i = 1; i < q.Length; i++)
+                    Assert.True(q[i] >= q[i - 1], "discharge falls at " + (100 + i / 100.0) + " ft");
+            }
+        }
+
+        [Fact]
         public void User_stage_discharge_table_replaces_the_devices_when_chosen()
         {
             OpenBMP();
