@@ -603,7 +603,7 @@ namespace LanroTia
                 {
                     //expected flow for woods
                     _qAllowedForest = QF1 * lSA_F * RVF1
-                            / (lSA * RVRR1);
+                            / (lSA_F * RVRR1);
                     _qAllowed = IMPFACTOR * QE1 * lSA * RVE1
                         / (RVRR1 * lSA_F);
 

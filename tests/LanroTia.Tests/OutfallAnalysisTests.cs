@@ -274,8 +274,8 @@ namespace LanroTia.Tests
                 WithDialogs(() => Call(f, "btnTMDLAnalysis_Click"));
 
                 Assert.Equal("77.0", Text(f, "txtCN_F"));
-                // Qforest x RVforest x A_forest / (RVdeveloped x A)
-                double limit = frmOutfallAnalysis.QF1 * frmOutfallAnalysis.RVF1 * 0.8 / (frmOutfallAnalysis.RVRR1 * 1.0);
+                // Qforest x RVforest / RVdeveloped
+                double limit = frmOutfallAnalysis.QF1 * frmOutfallAnalysis.RVF1 / frmOutfallAnalysis.RVRR1;
                 Assert.Equal(Math.Round(limit, 2, MidpointRounding.AwayFromZero).ToString("0.00"), Text(f, "txttemp3"));
             }
         }
