@@ -413,7 +413,9 @@ namespace Lansalia.Culvert
             else if (culvertShape.Equals("Box") || culvertShape.Equals("Rectangular"))
             {
                 nweighted = ComputeRectangularCulvertCompositeManningsCoefficient(culvertRise, culvertSpan, culvertDepression, pn, nbottom, culvertSlope, Qp);
+                double normalDepth = depthofflow;
                 Yc = ComputeRectangularCulvertCriticalDepth(Qp, culvertSpan, culvertRise, culvertDepression);
+                depthofflow = normalDepth;
             }
             else
             {
@@ -422,8 +424,8 @@ namespace Lansalia.Culvert
             }
 
             // Depth_C is the normal depth left in depthofflow by the composite-n search above. The
-            // critical-depth routines for circular and box barrels also write depthofflow, so
-            // which value is read here depends on the call order.
+            // box critical-depth routine also writes depthofflow, so the normal depth is restored
+            // after it.
             Depth_C = depthofflow;
             Q_C = Qp;
             // Vc uses the wetted area left by the last search. A zero area gives infinity.
@@ -436,9 +438,9 @@ namespace Lansalia.Culvert
             {
 
                 compute_total_capacity();   //检测是否能够通过足够的流量，能则进行下一步
-                // QMCC is the full-flow Manning capacity. Pressure flow is computed only when the
-                // per-barrel flow is more than that capacity divided by the barrel count.
-                if (Qp > QMCC / barrels) compute_pipe_flow();       // 有必要计算出口处的压力
+                // QMCC is the full-flow Manning capacity of one barrel. Pressure flow is computed
+                // only when the per-barrel flow is more than that capacity.
+                if (Qp > QMCC) compute_pipe_flow();       // 有必要计算出口处的压力
 
             }
         }
@@ -474,9 +476,9 @@ namespace Lansalia.Culvert
 
             /// 进口处实际压力水头
             HW_i = Headwater + culvertDepression;
-            // minElevationInlet already includes the depression, and HW_i adds it again, so the
-            // depression counts twice in HWELi.
-            HWELi = minElevationInlet + HW_i;
+            // minElevationInlet already includes the depression, so the headwater above the
+            // embedment is added to it.
+            HWELi = minElevationInlet + Headwater;
         }
 
 
@@ -539,9 +541,8 @@ namespace Lansalia.Culvert
             Hwoutlet = h;
             if (Ycrit < Yc) Ycrit = Yc;
             VOutlet = Vc;
-            // HWELo also adds the depression on top of minElevationOutlet, which already contains
-            // it.
-            HWELo = minElevationOutlet + Youtlet + Hwoutlet + culvertDepression;
+            // minElevationOutlet already contains the depression.
+            HWELo = minElevationOutlet + Youtlet + Hwoutlet;
         }
 
 
@@ -1120,7 +1121,7 @@ namespace Lansalia.Culvert
                 }
                 else
                 {
-                    CA = 0.0830;
+                    CA = 0.0083;
                     Cb = 2.0000;
                     Cc = -0.5;
                     Cd = 0.0379;
@@ -1177,6 +1178,7 @@ namespace Lansalia.Culvert
             else if (shape == "ArchSCor") p2 = 0.74185 * Math.Pow((span * rise), 1.0316);
             else if (shape == "ArchMCor") p2 = 0.8103 * Math.Pow((span * rise), 1.0083);
             else if (shape == "ArchLCor") p2 = 0.8202 * Math.Pow((span * rise), 0.98805);
+            else if (shape == "LSLPArch") p2 = 0.7812 * Math.Pow((span * rise), 1.0049);
             else p2 = 0.8158 * Math.Pow((span * rise), 1.008);
 
             return p2;
