@@ -295,9 +295,8 @@ namespace Lansalia.Culvert
             if (Depth_C >= culvertDiameter - embed)
             {
                 compute_total_capacity();
-                // QMCC is divided by barrels again here, although Qp is already a per-barrel
-                // discharge.
-                if (Qp > QMCC / barrels) compute_pipe_flow();
+                // Qp and QMCC are both per-barrel discharges.
+                if (Qp > QMCC) compute_pipe_flow();
             }
         }
 
@@ -332,9 +331,9 @@ namespace Lansalia.Culvert
             // at 0.
             if (Headwater < 0) Headwater = 0;
             HW_i = Headwater + culvertDepression;
-            // minElevationInlet already includes the depression, and so does HW_i, so the
-            // depression is counted twice in HWELi.
-            HWELi = minElevationInlet + HW_i;
+            // minElevationInlet already includes the depression, so the headwater above the
+            // embedment is added to it.
+            HWELi = minElevationInlet + Headwater;
         }
 
         /// <summary>
@@ -394,7 +393,7 @@ namespace Lansalia.Culvert
             // changes it.
             if (Ycrit < Yc) Ycrit = Yc;
             VOutlet = Vc;
-            HWELo = minElevationOutlet + Youtlet + Hwoutlet + culvertDepression;
+            HWELo = minElevationOutlet + Youtlet + Hwoutlet;
             // Low-headwater case: when the outlet level is within 0.75 of the diameter above the
             // inlet invert, the result is replaced by the larger of four times the net loss and
             // the tailwater plus the loss, both less the drop between the two inverts.
@@ -1070,7 +1069,7 @@ namespace Lansalia.Culvert
                 }
                 else
                 {
-                    CA = 0.083;
+                    CA = 0.0083;
                     Cb = 2.0;
                     Cc = -0.5;
                     Cd = 0.0379;
@@ -1104,6 +1103,8 @@ namespace Lansalia.Culvert
                 value = 0.8103 * Math.Pow(span * rise, 1.0083);
             else if (shape.Equals("ArchLCor"))
                 value = 0.8202 * Math.Pow(span * rise, 0.98805);
+            else if (shape.Equals("LSLPArch"))
+                value = 0.7812 * Math.Pow(span * rise, 1.0049);
             else
                 value = 0.8158 * Math.Pow(span * rise, 1.008);
 
