@@ -421,6 +421,7 @@ namespace RationalMethod
                 else
                 {         
                         MessageBox.Show("Cancelled", "LanroTia", MessageBoxButtons.OK);
+                        CloseXLReport();
                         return false;
                 }
 

@@ -396,6 +396,7 @@ namespace LanroTia
 				else
 				{
 					MessageBox.Show("Cancelled", "LanroTia", MessageBoxButtons.OK);
+					CloseXLReport();
 					return false;
 				}
 
