@@ -476,6 +476,7 @@ namespace LanroTia
 			this.chkSC_0.TabIndex = 6;
 			this.chkSC_0.Text = "Is BMP located in Coastal Plain?";
 			this.chkSC_0.UseVisualStyleBackColor = false;
+			this.chkSC_0.CheckedChanged += new System.EventHandler(this.filter_BMP);
 			// 
 			// chkSL_1
 			// 
@@ -517,6 +518,7 @@ namespace LanroTia
 			this.chkSC_6.TabIndex = 12;
 			this.chkSC_6.Text = "Is BMP located within karst topography or designated \"hot spots\" ?";
 			this.chkSC_6.UseVisualStyleBackColor = false;
+			this.chkSC_6.CheckedChanged += new System.EventHandler(this.filter_BMP);
 			// 
 			// chkSL_3
 			// 
@@ -544,6 +546,7 @@ namespace LanroTia
 			this.chkSC_5.TabIndex = 11;
 			this.chkSC_5.Text = "Is BMP< 100-ft up-slope or 20-ft downslope from any buildings?";
 			this.chkSC_5.UseVisualStyleBackColor = false;
+			this.chkSC_5.CheckedChanged += new System.EventHandler(this.filter_BMP);
 			// 
 			// chkSC_4
 			// 
@@ -557,6 +560,7 @@ namespace LanroTia
 			this.chkSC_4.TabIndex = 10;
 			this.chkSC_4.Text = "Is BMP close to an unstable soil strata?";
 			this.chkSC_4.UseVisualStyleBackColor = false;
+			this.chkSC_4.CheckedChanged += new System.EventHandler(this.filter_BMP);
 			// 
 			// chkSL_2
 			// 
@@ -584,6 +588,7 @@ namespace LanroTia
 			this.chkSC_3.TabIndex = 9;
 			this.chkSC_3.Text = "Should any mature tree be removed for construction of the BMP?";
 			this.chkSC_3.UseVisualStyleBackColor = false;
+			this.chkSC_3.CheckedChanged += new System.EventHandler(this.filter_BMP);
 			// 
 			// chkSL_4
 			// 
@@ -612,6 +617,7 @@ namespace LanroTia
 			this.chkSC_2.Text = "Is BMP < 50-ft fromany septic tank / drainfield or < 100-ft from private wells an" +
                 "d other restrictions?";
 			this.chkSC_2.UseVisualStyleBackColor = false;
+			this.chkSC_2.CheckedChanged += new System.EventHandler(this.filter_BMP);
 			// 
 			// chkSC_1
 			// 
@@ -625,6 +631,7 @@ namespace LanroTia
 			this.chkSC_1.TabIndex = 7;
 			this.chkSC_1.Text = "Is BMP < 20-ft of any structure, property line, or vegetative buffer?";
 			this.chkSC_1.UseVisualStyleBackColor = false;
+			this.chkSC_1.CheckedChanged += new System.EventHandler(this.filter_BMP);
 			// 
 			// chkSL_0
 			// 
@@ -1028,6 +1035,7 @@ namespace LanroTia
 		}
 		private CheckBox[] BMPcheckboxes1 = new CheckBox[14];
 		private CheckBox[] BMPcheckboxes2 = new CheckBox[13];
+		private bool clearingCriteria;
 
 		public BMPSelectionCriteria()
 		{
@@ -1084,15 +1092,21 @@ namespace LanroTia
 
 		}
 		/// <summary>
-		/// Each unchecked box raises filter_BMP, and all BMPs are made visible and unchecked.
+		/// Each unchecked box raises filter_BMP, which does nothing while clearing, and all BMPs
+		/// are made visible and unchecked.
 		/// TDA-based ticks are not restored until the form loads again.
 		/// </summary>
 		private void cmdClearCriteria_Click(object sender, System.EventArgs e)
 		{
 			//*** Reset form controls ***
-			ClearAllControls(FrameBMPselection1);
-			ClearAllControls(FrameBMPselection2);
-			ClearAllControls(FrameBMP);
+			clearingCriteria = true;
+			try {
+				ClearAllControls(FrameBMPselection1);
+				ClearAllControls(FrameBMPselection2);
+				ClearAllControls(FrameBMP);
+			} finally {
+				clearingCriteria = false;
+			}
 
 		}
 
@@ -1109,6 +1123,10 @@ namespace LanroTia
 			// After each checkbox is clicked the user is presented with new
 			// list of BMPs to select removing the unusable ones
 			//*******************************************************
+
+			if (clearingCriteria) {
+				return;
+			}
 
 			SetControlsVisible(FrameBMP);
 
