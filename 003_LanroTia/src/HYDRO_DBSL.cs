@@ -494,6 +494,7 @@ namespace LanroTia
             }
             catch (Exception)
             {
+                if (SWMDBConnection != null) SWMDBConnection.Close();
             }
         } //end
         /// <summary>
@@ -649,8 +650,9 @@ namespace LanroTia
                 {
                     countrow = sqlReader.GetInt32(0);
                 }
-                // The reader and the connection are not closed here.
+                sqlReader.Close();
                 sqlCom.Dispose();
+                conn.Close();
                 return countrow;
             }
             catch (Exception ex)
@@ -688,6 +690,8 @@ namespace LanroTia
                     countrow = sqlReader.GetInt32(0);
                 }
                 sqlCom.Dispose();
+                sqlReader.Close();
+                conn.Close();
                 return countrow;
             }
             catch (Exception ex)
@@ -730,6 +734,8 @@ namespace LanroTia
                     countrow = sqlReader.GetInt32(0);
                 }
                 sqlCom.Dispose();
+                sqlReader.Close();
+                conn.Close();
                 return countrow;
             }
             catch (Exception ex)
@@ -770,6 +776,8 @@ namespace LanroTia
                     countrow = sqlReader.GetInt32(0);
                 }
                 sqlCom.Dispose();
+                sqlReader.Close();
+                conn.Close();
                 return countrow;
             }
             catch (Exception ex)
