@@ -33,9 +33,10 @@ namespace LanroTia
 
                 double RFAVG=0, PLOAD=0, NLOAD=0;
 				
-				// Factors must be set before any formula reads them. get_factors swallows its own
-				// errors, so on failure the previous factor values remain.
+				// Factors must be set before any formula reads them. get_factors reports its own
+				// errors, and on failure nothing is computed.
 				get_factors();
+				if (factorsFailed) return;
 	
 				if (frmProject.current_CRP=="NO") 
 				{
@@ -293,9 +294,11 @@ namespace LanroTia
 				txtdesign1.Text="30";txtdesign2.Text="30";
 			}
 		}
+		private bool factorsFailed;
 //Calculate Factors and assign to variables
 		void get_factors()
 		{
+			factorsFailed = false;
 			try
 			{
 				// Each type and level sets RR, PR, NR and Pfactor together. A level that matches
@@ -346,7 +349,7 @@ namespace LanroTia
 						if (cmbDesignLevel.Text == "Credit for Water Reused")
 						{
 							// The percentages typed in txtdesign1 become fractions, so 30 becomes
-							// 0.3. Non-numeric text throws and is swallowed by the catch below.
+							// 0.3. Non-numeric text throws and is reported by the catch below.
 							RRABfactor = Convert.ToDouble(txtdesign1.Text)/100;
 							RRCDfactor = RRABfactor;
 							PRfactor = 0; NRfactor = 0; Pfactor=1.00;
@@ -585,7 +588,11 @@ namespace LanroTia
 				}
 			}
 		}
-			catch(Exception){}
+			catch(Exception error)
+			{
+				factorsFailed = true;
+				swlib.HandleCommonErrors(error, "Design Factors");
+			}
 		}
 
 		private void addBMPToolStripMenuItem_Click(object sender, System.EventArgs e)
