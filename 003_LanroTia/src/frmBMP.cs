@@ -694,10 +694,9 @@ namespace LanroTia
                 do
                 {
                     S = 1000 / rcnvalue - 10; // update S with current rcn value
-                    // At low curve numbers 0.2*S can be larger than RF. The squared term then
-                    // still comes out positive, so the value here is not clipped to zero as RVdev
-                    // is above.
-                    RCNresult = (System.Math.Pow(RF - 0.2 * S, 2) / (RF + 0.8 * S));
+                    // At low curve numbers 0.2*S can be larger than RF. The runoff is then
+                    // clipped to zero as RVdev is above.
+                    RCNresult = (RF > (0.2 * S)) ? (System.Math.Pow(RF - 0.2 * S, 2) / (RF + 0.8 * S)) : 0;
                     // The loop stops at the first curve number whose runoff is above the target
                     // depth. If none up to 98 passes, the loop ends with rcnvalue at 99.
                     if (RCNresult > value)
