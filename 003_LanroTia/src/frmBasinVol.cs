@@ -307,11 +307,12 @@ namespace LanroTia
                         // compute_volume then reads those boxes, so the order of these two calls
                         // matters.
                         this.decode_DFStr ();
+                        // Row 0 takes the parent form's bottom elevation before computing.
+                        this.txtElev0.Text = frmBioBasin.BRBottom;
                         this.compute_volume ();
                     }
-                    // These lines run after the computation above. So the result was computed with
-                    // whatever first-row elevation the saved string held, and only then are the
-                    // displayed top and bottom elevations set from the parent form's values.
+                    // These lines set the displayed top and bottom elevations from the parent
+                    // form's values, also when no saved string exists.
                     this.GivenElev.Text = frmBioBasin.BRTop;
                     this.txtElev0.Text = frmBioBasin.BRBottom;
                     // For these types the bottom elevation belongs to the parent form and cannot
@@ -327,6 +328,7 @@ namespace LanroTia
                     if (frmInfBasin.strvol.Length > 0)
                     {
                         this.decode_DFStr ();
+                        this.txtElev0.Text = frmInfBasin.BRBottom;
                         this.compute_volume ();
                     }
                     this.GivenElev.Text = frmInfBasin.BRTop;
@@ -551,7 +553,7 @@ namespace LanroTia
         /// <summary>
         /// Returns the cumulative volume in cubic feet at the given elevation, interpolated between
         /// the two rows around it. It returns 0 when row 0 has no elevation or the bracketing rows
-        /// share an elevation.
+        /// share an elevation, or when the elevation lies above the highest filled row.
         /// </summary>
         private double getpondVol (double elevation)
         {
@@ -586,8 +588,9 @@ namespace LanroTia
                 }
                 // Double division by zero does not throw in C#; it yields Infinity or NaN. This
                 // check stops a zero-height interval, for example two equal elevations, from
-                // putting such a value into the result. It returns 0 instead.
-                if (this.PElev [i + 1] - this.PElev [i] == 0)
+                // putting such a value into the result. It returns 0 instead. A blank row above,
+                // with elevation 0, also returns 0.
+                if (this.PElev [i + 1] - this.PElev [i] == 0 || this.PElev [i + 1] == 0)
                 {
                     return functionReturnValue;
                 }
@@ -632,7 +635,7 @@ namespace LanroTia
                         i++;
                     }
                 }
-                if (this.PElev [i + 1] - this.PElev [i] == 0)
+                if (this.PElev [i + 1] - this.PElev [i] == 0 || this.PElev [i + 1] == 0)
                 {
                     return functionReturnValue;
                 }
