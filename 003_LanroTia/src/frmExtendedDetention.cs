@@ -202,7 +202,7 @@ namespace LanroTia
 				// stops at the first zero elevation, which ends the table. With elevations
 				// 100/102/104 and volumes 0/1000/3000, 103 ft gives dup = 1 and 1000 + 1000 × 1 =
 				// 2000 cu ft.
-				for (; PElev[erow] < elevation && erow < totalrows; erow++) {
+				for (; erow < totalrows - 1 && PElev[erow] < elevation; erow++) {
 					if ((PElev[erow] == 0) || (PElev[erow].ToString() == "")) {
 						break;
 					}
@@ -238,7 +238,7 @@ namespace LanroTia
 				erow = 1;
 				// This is the inverse of getpondVol and scans cumulative volume. 2000 cu ft on the
 				// table above gives 103 ft.
-				for (; PCumV1[erow] < volume && erow < totalrows; erow++) {
+				for (; erow < totalrows - 1 && PCumV1[erow] < volume; erow++) {
 					if ((PElev[erow] == 0) || (PElev[erow].ToString() == "")) {
 						break;
 					}

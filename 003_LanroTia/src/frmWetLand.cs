@@ -968,7 +968,7 @@ namespace LanroTia
 			try
 			{
 				// Search elevation to get the storage
-				for(index5=1;PElev[index5]<elevation && index5<totalrows;index5++)
+				for(index5=1;index5<totalrows-1 && PElev[index5]<elevation;index5++)
 				{
 					if(PElev[index5] == 0 || PElev[index5].ToString() == "")
 						break;
@@ -1005,7 +1005,7 @@ namespace LanroTia
 			try
 			{
 				// Search elevation to get the storage
-				for(index9=1;PCumV1[index9] < volume && index9<totalrows;index9++)
+				for(index9=1;index9<totalrows-1 && PCumV1[index9] < volume;index9++)
 				{
 					if(PElev[index9] == 0 || PElev[index9].ToString() == "")
 						break;
