@@ -120,7 +120,7 @@ namespace LanroTia
                 OFLocation.Text = frmProject.oflocation;
                 RationalMethod.swRMlib.targetRFRMDB = HYDRO_DBSL.targetRFRMdb; ;
             }
-			catch(Exception){ }
+			catch (Exception ex) { MessageBox.Show(ex.Message, " - Data binding exception!"); }
 		}
         /// <summary>
         /// Loads upstream BMP ID's into dropdown controls

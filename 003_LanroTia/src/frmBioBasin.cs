@@ -88,8 +88,9 @@ namespace LanroTia
                 // If Fill throws, facrecs keeps its earlier value, which is zero on first load.
                 facrecs = bMPFACILITYBindingSource.Count;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, " - Data binding exception!");
             }
         }
 

@@ -109,11 +109,10 @@ namespace LanroTia
 				bMPFACILITYTableAdapter.Connection = HYDRO_DBSL.SWMDBConnection;
 				bMPFACILITYTableAdapter.ClearBeforeFill = true;
 				bMPFACILITYTableAdapter.Fill(this.lanroTiaSLDataSet.BMPFACILITY, frmBMP.current_bmpid, frmProject.outfall_id, frmBMP.huc_number);
-				// If Fill throws, the error is swallowed and facrecs keeps its previous value.
+				// If Fill throws, the error is shown and facrecs keeps its previous value.
 				this.facrecs = this.bMPFACILITYBindingSource.Count;
 			}
-			catch (Exception) {
-			}
+			catch (Exception ex) { MessageBox.Show(ex.Message, " - Data binding exception!"); }
 		}
 
 		private void optY_Click(System.Object sender, System.EventArgs e)

@@ -783,7 +783,7 @@ namespace LanroTia
 			try
 			{
 				// This must run first because it sets facrecs. If Fill fails, the error is
-				// swallowed, facrecs stays 0, and a new row is added.
+				// shown, facrecs stays 0, and a new row is added.
 				this.bind_data_sources();
 				if (facrecs == 0)
 				{ 
@@ -837,7 +837,7 @@ namespace LanroTia
 				facrecs = fLOWSPLITTERBindingSource.Count;		
 	
 			}
-			catch (Exception ) {}
+			catch (Exception ex) { MessageBox.Show(ex.Message, " - Data binding exception!"); }
 		}
 
 		private void clear_currentdata()

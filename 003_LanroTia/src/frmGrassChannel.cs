@@ -1703,7 +1703,7 @@ namespace LanroTia
         }
 
         /// <summary>
-        /// The fill is filtered on BMP id, outfall and HUC. Any failure is swallowed and leaves
+        /// The fill is filtered on BMP id, outfall and HUC. Any failure is shown and leaves
         /// facrecs at its previous value, which is 0 on first load, so Load then adds a new row.
         /// </summary>
         private void bind_data_sources()
@@ -1715,8 +1715,9 @@ namespace LanroTia
                 bMPFACILITYTableAdapter.Fill(lanroTiaSLDataSet.BMPFACILITY, frmBMP.current_bmpid, frmProject.outfall_id, frmBMP.huc_number);
                 facrecs = bMPFACILITYBindingSource.Count;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, " - Data binding exception!");
             }
         }
 

@@ -151,8 +151,9 @@ namespace LanroTia
                 // If Fill throws, facrecs keeps its earlier value, which is zero on first load.
                 facrecs = bMPFACILITYBindingSource.Count;
             }
-            catch (System.Exception)
+            catch (System.Exception ex)
             {
+                MessageBox.Show(ex.Message, " - Data binding exception!");
             }
         }
         private void cmdITpretreatment_Click(object sender, EventArgs e)

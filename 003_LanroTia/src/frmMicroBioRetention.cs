@@ -107,11 +107,11 @@ namespace LanroTia
                 this.bMPFACILITYTableAdapter.ClearBeforeFill = true;
                 this.bMPFACILITYTableAdapter.Fill(this.lanroTiaSLDataSet.BMPFACILITY, frmBMP.current_bmpid, frmProject.outfall_id, frmBMP.huc_number);
 
-                // If Fill throws, the empty catch leaves facrecs at its previous value, and Load
+                // If Fill throws, the catch shows the error and leaves facrecs at its previous value, and Load
                 // then adds a new record.
                 facrecs = this.bMPFACILITYBindingSource.Count;
             }
-            catch (Exception) { }
+            catch (Exception ex) { MessageBox.Show(ex.Message, " - Data binding exception!"); }
         }
 
         private void clear_currentdata()

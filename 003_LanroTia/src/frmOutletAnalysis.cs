@@ -599,8 +599,9 @@ namespace LanroTia
                 oUTLETANALYSISTableAdapter.Fill(lanroTiaSLDataSet.OUTLETANALYSIS, frmBMP.current_bmpid, frmProject.outfall_id, frmBMP.huc_number);
                 facrecs = oUTLETANALYSISBindingSource.Count;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, " - Data binding exception!");
             }
         }
 

@@ -94,8 +94,9 @@ namespace LanroTia
                 oUTLETDETAILSTableAdapter.Fill(this.lanroTiaSLDataSet.OUTLETDETAILS, frmBMP.current_bmpid, frmProject.outfall_id, frmBMP.huc_number);
                 facrecs = oUTLETDETAILSBindingSource.Count;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, " - Data binding exception!");
             }
         }
 

@@ -117,8 +117,9 @@ namespace LanroTia
                 bMPFACILITYTableAdapter.Fill(lanroTiaSLDataSet.BMPFACILITY, frmBMP.current_bmpid, frmProject.outfall_id, frmBMP.huc_number);
                 facrecs = bMPFACILITYBindingSource.Count;
             }
-            catch(Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, " - Data binding exception!");
             }
            
         }

@@ -1461,13 +1461,15 @@ namespace LanroTia
                 this.bMPFACILITYTableAdapter.Connection = HYDRO_DBSL.SWMDBConnection;
                 this.bMPFACILITYTableAdapter.ClearBeforeFill = true;
                 // The fill is keyed on the current BMP id, outfall id and HUC number. Any
-                // exception is swallowed, so facrecs keeps its earlier value, which is 0 on first
+                // exception is shown, and facrecs keeps its earlier value, which is 0 on first
                 // load.
                 this.bMPFACILITYTableAdapter.Fill(this.lanroTiaSLDataSet.BMPFACILITY, frmBMP.current_bmpid, frmProject.outfall_id, frmBMP.huc_number);
                 facrecs = bMPFACILITYBindingSource.Count;
             }
-            catch (Exception)
-            { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, " - Data binding exception!");
+            }
         }
         //
         private void clear_currentdata()

@@ -154,7 +154,7 @@ namespace LanroTia
 			txtBermHt.Text = "6.0";
 		}
 		/// <summary>
-		/// Rows are keyed by BMP id, outfall and HUC. A failed fill is swallowed, so facrecs keeps
+		/// Rows are keyed by BMP id, outfall and HUC. A failed fill is reported, facrecs keeps
 		/// its prior value, 0 on first load, and a new row is added.
 		/// </summary>
 		private void bind_data_sources()
@@ -164,8 +164,7 @@ namespace LanroTia
 				bMPFACILITYTableAdapter.ClearBeforeFill = true;
 				bMPFACILITYTableAdapter.Fill(lanroTiaSLDataSet.BMPFACILITY, frmBMP.current_bmpid, frmProject.outfall_id, frmBMP.huc_number);
 				facrecs = bMPFACILITYBindingSource.Count;
-			} catch (Exception ex) {
-			}
+			} catch (Exception ex) { MessageBox.Show(ex.Message, " - Data binding exception!"); }
 		}
 		private void clear_currentdata()
 		{

@@ -102,7 +102,7 @@ public partial class frmUrbanBioRetention : System.Windows.Forms.Form
             // value.
             facrecs = bMPFACILITYBindingSource.Count;
         }
-        catch(Exception) {}
+        catch (Exception ex) { MessageBox.Show(ex.Message, " - Data binding exception!"); }
     }
     private void cmdDesignBioTrench_Click(object sender, System.EventArgs e)
     {

@@ -113,8 +113,9 @@ namespace LanroTia
                 // If Fill throws, facrecs keeps its earlier value, which is zero on first load.
                 facrecs = wATERBALANCEBindingSource.Count;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, " - Data binding exception!");
             }
         }
 

@@ -950,11 +950,11 @@ namespace LanroTia
                 bMPFACILITYTableAdapter.ClearBeforeFill = true;
                 // Records are selected by BMP id, outfall id and HUC number.
                 bMPFACILITYTableAdapter.Fill(lanroTiaSLDataSet.BMPFACILITY, frmBMP.current_bmpid, frmProject.outfall_id, frmBMP.huc_number);
-                // The record count decides whether the form adds a new record. Because errors here
-                // are swallowed, a failed fill leaves the previous count.
+                // The record count decides whether the form adds a new record. A failed fill is
+                // reported and leaves the previous count.
                 facrecs = bMPFACILITYBindingSource.Count;
             }
-            catch (Exception) { }
+            catch (Exception ex) { MessageBox.Show(ex.Message, " - Data binding exception!"); }
         }
 		
 		private double getpondVol(double elevation)

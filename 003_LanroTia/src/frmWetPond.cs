@@ -144,13 +144,14 @@ namespace LanroTia
                 bMPFACILITYTableAdapter.Connection = HYDRO_DBSL.SWMDBConnection;
                 bMPFACILITYTableAdapter.ClearBeforeFill = true;
                 // Only the record matching the current BMP ID, outfall and HUC is loaded. Any
-                // failure is ignored, so facrecs keeps its earlier value (0 on first load) and a
+                // failure is reported, and facrecs keeps its earlier value (0 on first load) and a
                 // new record is added.
                 bMPFACILITYTableAdapter.Fill(lanroTiaSLDataSet.BMPFACILITY, frmBMP.current_bmpid, frmProject.outfall_id, frmBMP.huc_number);
                 facrecs = bMPFACILITYBindingSource.Count;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, " - Data binding exception!");
             }
         }
 
