@@ -1741,6 +1741,16 @@ namespace LanroTia
                     swaleslope = (Elus - Elds) / LengthSwale;
                 }
                 Slope_RTTR.Text = swaleslope.ToString("0.0000");
+                if (swaleslope == 0)
+                {
+                    txtRswale0.Text = "";
+                    txtRswale1.Text = "";
+                    txtRswale2.Text = "";
+                    txtRswale10.Text = "";
+                    txtRswale4.Text = "";
+                    MessageBox.Show("Channel bed slope must not be zero.", "Grass Channel Design Error!");
+                    return;
+                }
                 ChannelD = Convert.ToDouble(txtChannelD.Text);
                 freeboard = Convert.ToDouble(txtFreeboard.Text);
 
