@@ -254,7 +254,7 @@ namespace LanroTia
             string strValue = "";
             try
             {
-                if (Convert.ToDouble(txtITPreTop.Text) == Convert.ToDouble(txtITBottom.Text))
+                if (Convert.ToDouble(txtTopBasin.Text) <= Convert.ToDouble(txtBottomBasin.Text))
                 {
                     MessageBox.Show("The top should be higher than the bottom");
                     return;
@@ -271,9 +271,9 @@ namespace LanroTia
                 ITTVolReqd = Convert.ToDouble(txtITTVolReqd.Text);
                 ITBVolume = Convert.ToDouble(txtIBVolume.Text);
 
-                // ITInfRate is only assigned in cmdITpretreatment_Click. Until that has run on
-                // this form, it is zero here, and so are the max depth and the area denominator
-                // term. Example: 0.5 * 36 / 0.4 / 24 = 1.875.
+                // ITInfRate is read from the form here, so the max depth and the area denominator
+                // term use the current rate. Example: 0.5 * 36 / 0.4 / 24 = 1.875.
+                ITInfRate = Convert.ToDouble(txtITInfRate.Text);
                 ITMaxDallowed = ITInfRate * ITStoragetime / ITPorocity / 24.0;
                 txtITMaxDallowed.Text = ITMaxDallowed.ToString("0.00");
 
@@ -434,7 +434,7 @@ namespace LanroTia
             // message blocks outlet analysis.
             if (txtRemarks2.Text == "Design Satisfactory")
             {
-                BEDelev = Convert.ToDouble(txtITBottom.Text); // Retreive the basin bottom elevation  for velocity head calculation
+                BEDelev = Convert.ToDouble(txtBottomBasin.Text); // Retreive the basin bottom elevation  for velocity head calculation
                 frmBOutlet.ShowDialog(this);
             }
             else
