@@ -197,6 +197,7 @@ namespace LanroTia
             // before the already-open check and before the user is asked to close the current
             // project.
             HandleVersion(ProjectFile);
+            if (this.IsDisposed) { return; }
             openProjectFile(ProjectFile, "YES");
         }
 
@@ -288,6 +289,7 @@ namespace LanroTia
                 HYDRO_DBSL.current_directory = Path.GetDirectoryName(current_database);
 
                 HandleVersion(current_database);
+                if (this.IsDisposed) { return; }
 
                 activate_menu("OPEN");
 
@@ -316,8 +318,8 @@ namespace LanroTia
                     "and create a copy of the original project file! Otherwise, select Yes to convert the file to the new version";
                 // Button2 makes No the default, so pressing Enter does not start a conversion.
                 DialogResult result1 = System.Windows.Forms.MessageBox.Show(mytext, "LanroTia", MessageBoxButtons.YesNo, MessageBoxIcon.Information, MessageBoxDefaultButton.Button2);
-                // Close does not stop the caller; the method that called HandleVersion carries on
-                // after this returns.
+                // Close does not stop the caller; the method that called HandleVersion checks
+                // IsDisposed after this returns.
                 if (result1 == DialogResult.No) { this.Close(); }
                 else
                 {
@@ -454,6 +456,7 @@ namespace LanroTia
                 // "NO" skips the close prompt because the user has just agreed to open the copy;
                 // openProjectFile still closes the current project first.
                 if (result1 == DialogResult.Yes) { openProjectFile(strFileName, "NO"); ; }
+                else { activate_menu("OPEN"); }
            }
             catch (FileNotFoundException ex)
             {
