@@ -125,7 +125,7 @@ namespace LanroTia
                 this.oUTFALLBindingSource.AddNew();
                 this.txtLocation.Text = "Left";
                 this.txtHUC_Number.SelectedIndex = 0;
-                this.txtHUC_Number.Text = this.txtHUC_Number.SelectedText;
+                this.txtHUC_Number.Text = this.txtHUC_Number.GetItemText(this.txtHUC_Number.SelectedItem);
             }
             else
             {
@@ -333,7 +333,7 @@ namespace LanroTia
         {
             try
             {
-                this.txtHUC_Number.Text = this.txtHUC_Number.SelectedText;
+                this.txtHUC_Number.Text = this.txtHUC_Number.GetItemText(this.txtHUC_Number.SelectedItem);
                 // Validate pushes the control values into the row, and EndEdit commits it. Both
                 // must run before Update, or the pending edit is not written.
                 this.Validate();
