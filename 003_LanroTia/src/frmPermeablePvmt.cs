@@ -278,8 +278,8 @@ namespace LanroTia
                 swlib.SetXLCell(9, 6, tda.ToString("0.00"));
 
                 swlib.SetXLCell(10, 4, txtPPDA.Text);
-                // This uses PPDA as last parsed by the Design button. Until Design runs, it is 0.
-                tda = (PPDA * 43560);
+                // This uses the area currently shown in the form, so it matches the acre figure above.
+                tda = (Convert.ToDouble(txtPPDA.Text) * 43560);
                 swlib.SetXLCell(10, 6, tda.ToString("0.00"));
 
                 swlib.SetXLCell(11, 4, txtPPVolReqd.Text);
