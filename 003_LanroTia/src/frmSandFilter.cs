@@ -1700,7 +1700,8 @@ namespace LanroTia
             // Media depth may not be below 1.0 ft, and an empty box also becomes 1.0.
             if (!string.IsNullOrEmpty(txtSFdf.Text))
             {
-                if (Convert.ToDouble(txtSFdf.Text) < 1)
+                double df;
+                if (!double.TryParse(txtSFdf.Text, out df) || df < 1)
                 {
                     txtSFdf.Text = "1.0";  //1 ft is the allowable minimum
                     return;
