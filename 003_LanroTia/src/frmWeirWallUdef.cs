@@ -31,7 +31,15 @@ namespace LanroTia
         {
             // Reads every text box into the arrays first, so the check sees the current entries
             // rather than earlier ones.
-            setXY();
+            try
+            {
+                setXY();
+            }
+            catch (FormatException)
+            {
+                MessageBox.Show("Please key a number in every box!", "Weir Wall");
+                return;
+            }
             if (!check_Xdistance()) return;
             concat_DFStr();
             Close();
