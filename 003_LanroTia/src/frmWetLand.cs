@@ -1173,9 +1173,13 @@ namespace LanroTia
 
 				// Compute Surface Area below elevation for prorvided elevation
 				int index = 0;
+				Wetpoolarea = 0;
+				pondarea1 = 0;
+				pondarea2 = 0;
+				txtWetarea.Text = Wetpoolarea.ToString("0.000");
+				txtSAcheck.Text = "Increase Wet Pool Area";
 				// If the provided elevation is at or above every row, nothing here runs, and
-				// Wetpoolarea keeps its value from an earlier run. The same holds for pondarea1
-				// and pondarea2 below.
+				// Wetpoolarea stays at zero. The same holds for pondarea1 and pondarea2 below.
 				for (index = 1; index < totalrows; index++)
 				{
 					if (PrwetEl < PElev[index] && PElev[index] != 0)
