@@ -166,7 +166,7 @@ namespace LanroTia
                 // The search starts at row 1, so ind is the last row below the elevation and ind +
                 // 1 the row at or above it. A zero elevation marks the end of the table and stops
                 // the search.
-                while ((PElev[row] < elevation) && (row < totalrows))
+                while ((PElev[row] < elevation) && (row < totalrows - 1))
                 {
                     if (PElev[row] == 0 || PElev[row].ToString() == "") break;
                     ind += 1;
