@@ -689,12 +689,8 @@ namespace LanroTia
                 HydrographTimeDistribution[i] = (double)i / 20;
             }
             
-            // The type is looked up only while unset and then kept for every later call, so a
-            // different county on a later call still uses the first pattern.
-            if (String.IsNullOrEmpty(NOAAType))
-            {
-                NOAAType = GetNOAAType(countyName);
-            }
+            // The type is looked up from the given county on every call.
+            NOAAType = GetNOAAType(countyName);
             
             switch (NOAAType)
             {
@@ -1121,9 +1117,9 @@ namespace LanroTia
 
         /// <summary>
         /// Stage from cumulative volume by straight-line interpolation. m counts the leading zero
-        /// volumes up to the entry before the first nonzero one, and the stage is taken along the
-        /// segment m to m+1, extended linearly past it. Negative results become 0, and equal
-        /// volumes or any exception return 0.
+        /// volumes up to the entry before the first nonzero one, then moves forward to the segment
+        /// m to m+1 that brackets the volume, extended linearly past the last rising segment.
+        /// Negative results become 0, and equal volumes or any exception return 0.
         /// </summary>
         public static double getpondelev(double volume1, double[] PElev, double[] PCumV1)
         {
@@ -1143,6 +1139,10 @@ namespace LanroTia
                         }
                         m++;
                     }
+                }
+                while (m + 2 < PCumV1.Length && PCumV1[m + 2] > PCumV1[m + 1] && volume1 > PCumV1[m + 1])
+                {
+                    m++;
                 }
                 if (PCumV1[m + 1] - PCumV1[m] == 0)
                 {
