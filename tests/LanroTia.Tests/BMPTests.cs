@@ -273,5 +273,36 @@ namespace LanroTia.Tests
             }
             finally { CloseScreen(f); }
         }
+
+        [Fact]
+        public void Curve_number_after_reduction_skips_curve_numbers_that_give_no_runoff()
+        {
+            OpenProject();
+            var f = OpenScreen();
+            try
+            {
+                Ctl<TextBox>(f, "txtTotalDA").Text = "2.00";
+                frmBMP.netVolRR = 0;
+                // 1 inch of rain gives no runoff below CN 67, so the first CN with more runoff
+                // than CN 80 gives is 81.
+                Assert.Equal(81.0, (double)Call(f, "computeRCN", 1.0, 80.0));
+            }
+            finally { CloseScreen(f); }
+        }
+
+        [Fact]
+        public void BMP_selection_criteria_filter_the_list_and_clear_to_none()
+        {
+            frmBMP.strBMPType = frmBMP.BMPSelectionstr = ""; frmBMP.TDAI = 0; frmBMP.TDA = 7;   // ticks "over 5 acres"
+            using (var f = new BMPSelectionCriteria())
+            {
+                f.Show();
+                f.chkSC_1.Checked = true;
+                Assert.False(f.optionBMPselected_16.Visible);
+
+                Call(f, "cmdClearCriteria_Click", f, EventArgs.Empty);
+                Assert.Empty(f.FrameBMPselection1.Controls.OfType<CheckBox>().Concat(f.FrameBMPselection2.Controls.OfType<CheckBox>()).Where(c => c.Checked));
+            }
+        }
     }
 }

@@ -51,5 +51,20 @@ namespace LanroTia.Tests
 
             Assert.True(hw[0] > 4.0, "outlet control: the headwater rises above the tailwater");
         }
+
+        [Theory]
+        [MemberData(nameof(Services))]
+        public void Depression_lowers_the_barrel_bed_without_raising_the_headwater(ICulvertServices services)
+        {
+            // A 30-inch box sunk 6 inches has the open section of a 24-inch box whose invert lies
+            // at the top of the fill.
+            CulvertProperties box = SmallCircularCulvert(), sunk = SmallCircularCulvert();
+            box.CulvertShape = sunk.CulvertShape = "Box";
+            box.CulvertSpan = sunk.CulvertSpan = 36;
+            sunk.CulvertDiameterOrRise = 30; sunk.CulvertDepression = 6;
+            sunk.CulvertInvertIn -= 0.5; sunk.CulvertInvertOut -= 0.5;
+
+            Assert.Equal(services.Solve(box, new[] { 10.0 })[0], services.Solve(sunk, new[] { 10.0 })[0], 3);
+        }
     }
 }

@@ -154,6 +154,32 @@ namespace LanroTia.Tests
         }
 
         [Fact]
+        public void Routed_stage_lies_on_the_stage_storage_segment_around_the_stored_volume()
+        {
+            double[] el = new double[12], vol = new double[12];
+            new double[] { 100, 101, 102 }.CopyTo(el, 0); new double[] { 0, 1000, 3000 }.CopyTo(vol, 0);
+
+            // 2000 cu ft lies halfway between the 1000 and 3000 cu ft rows
+            Assert.Equal(101.5, (double)Lansalia.GetMethod("getpondelev").Invoke(null, new object[] { 2000.0, el, vol }), 6);
+        }
+
+        [Fact]
+        public void Inflow_hydrograph_follows_the_rainfall_pattern_of_each_county()
+        {
+            MethodInfo rainfall = Lansalia.GetMethod("Get24HrRainfallDistribution", new[] { typeof(double), typeof(double), typeof(double), typeof(double[]), typeof(string) });
+            Lansalia.GetMethod("get_NRCS_UH_values").Invoke(null, null);
+            Func<string, double> peak = county =>
+            {
+                rainfall.Invoke(null, new object[] { 5 / 640.0, 80.0, 0.3, new[] { 2.7, 3.3, 5.1, 8.5 }, county });
+                return InflowPeak("10Yr");
+            };
+
+            double wise = peak("Wise"), greene = peak("Greene");   // NOAA A, then NOAA D
+            Assert.NotEqual(wise, greene, 6);
+            Assert.Equal(wise, peak("Wise"), 6);
+        }
+
+        [Fact]
         public void User_stage_discharge_table_replaces_the_devices_when_chosen()
         {
             OpenBMP();
