@@ -8,7 +8,7 @@ using Xunit;
 
 namespace LanroTia.Tests
 {
-    // The data files the build puts beside LanroTia.exe (made from 003_LanroTia/data/*.sql) also reach this
+    // The data files the build puts beside LanroTia.exe (made from LanroTia/data/*.sql) also reach this
     // test output folder (the base directory: xunit runs a shadow copy of the dll elsewhere).
     public class DataFilesTests
     {
