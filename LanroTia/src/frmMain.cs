@@ -283,7 +283,6 @@ namespace LanroTia
                     System.Windows.Forms.MessageBox.Show("Cancelled", "SyviRa", MessageBoxButtons.OK);
                 }
 
-                //resolved the cancel button click issue
                 if (current_database == "") { return; }
 
                 HYDRO_DBSL.current_directory = Path.GetDirectoryName(current_database);
@@ -380,7 +379,6 @@ namespace LanroTia
                 MRUFileList.AddFileToRegistry(current_database);
                 HYDRO_DBSL.current_directory = dialog.InitialDirectory;
 
-                //resolved the cancel button click issue 
                 if (current_database == "") { return; }
 
                 HYDRO_DBSL.current_directory = Path.GetDirectoryName(current_database);

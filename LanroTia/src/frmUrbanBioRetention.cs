@@ -34,9 +34,9 @@ public partial class frmUrbanBioRetention : System.Windows.Forms.Form
     {
         try
         {
-            bind_data_sources();             //STEP: 0
+            bind_data_sources();
             if (facrecs == 0)
-            {      //STEP: 1
+            {
                  bMPFACILITYBindingSource.AddNew();
                  init_formdata();
             }
