@@ -7,10 +7,10 @@ namespace LanroTia
     public partial class frmBMP : Form
     {
         // array values for hydrograph storage
-        double[] ProposedDischargeDistribution1Yr = new double[481];
-        double[] ProposedDischargeDistribution2Yr = new double[481];
-        double[] ProposedDischargeDistribution10Yr = new double[481];
-        double[] ProposedDischargeDistribution100Yr = new double[481];
+        double[] ProposedDischargeDistribution1Yr = new double[HydrographTotalPoints];
+        double[] ProposedDischargeDistribution2Yr = new double[HydrographTotalPoints];
+        double[] ProposedDischargeDistribution10Yr = new double[HydrographTotalPoints];
+        double[] ProposedDischargeDistribution100Yr = new double[HydrographTotalPoints];
 
         public frmBMP()
         {

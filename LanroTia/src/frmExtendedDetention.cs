@@ -459,7 +459,7 @@ namespace LanroTia
 						clelev = 0;
 					}
 					else {
-						clelev = Convert.ToDouble(getpondelev(clvol));
+						clelev = getpondelev(clvol);
 					}
 					ReqClElev.Text = clelev.ToString("0.00");
 
@@ -472,7 +472,7 @@ namespace LanroTia
 						newvolume = 0;
 					}
 					else {
-						newvolume = Convert.ToDouble(getpondVol(PrclEl));
+						newvolume = getpondVol(PrclEl);
 					}
 					PrClVol.Text = newvolume.ToString("0.0");
 
@@ -482,7 +482,7 @@ namespace LanroTia
 						wetelev = 0;
 					}
 					else {
-						wetelev = Convert.ToDouble(getpondelev(wetvol));
+						wetelev = getpondelev(wetvol);
 					}
 					ReqWSElev.Text = wetelev.ToString("0.00");
 					if (txtPrStElev.Text == "")
@@ -493,7 +493,7 @@ namespace LanroTia
 						newvolume = 0;
 					}
 					else {
-						newvolume = Convert.ToDouble(getpondVol(PrwetEl));
+						newvolume = getpondVol(PrwetEl);
 					}
 					txtPrwetVol.Text = newvolume.ToString("0.0");
 				}
@@ -501,14 +501,14 @@ namespace LanroTia
 				// No empty-table guard is needed here because getpondelev returns 0 for an empty
 				// table.
 				basinvol = Convert.ToDouble(ReqBasinVol1.Text);
-				basinelev = Convert.ToDouble(getpondelev(basinvol));
+				basinelev = getpondelev(basinvol);
 				ReqBasinElev.Text = basinelev.ToString("0.00");
 
 				if (txtPrBasinEl.Text == "")
 					txtPrBasinEl.Text = ReqBasinElev.Text;
 
 				PrbasinEl = Convert.ToDouble(txtPrBasinEl.Text);
-				newvolume = Convert.ToDouble(getpondVol(PrbasinEl));
+				newvolume = getpondVol(PrbasinEl);
 				PrBasinVol.Text = newvolume.ToString("0.0");
 			}
 			catch (Exception ex) {

@@ -1163,12 +1163,12 @@ namespace LanroTia
 				    PrwetEl = Convert.ToDouble(txtPrStElev.Text);
 
 				// Compute Prorvided Volume
-				newvolume = Convert.ToDouble(getpondVol(PrwetEl));
+				newvolume = getpondVol(PrwetEl);
 				txtPrwetVol.Text=newvolume.ToString("0.0");
 
 				// Compute Required Volume
 				wetvol = Convert.ToDouble(ReqWetVol.Text);
-				wetelev=Convert.ToDouble(getpondelev(wetvol));
+				wetelev=getpondelev(wetvol);
 				ReqWSElev.Text =wetelev.ToString("0.00");
 
 				// Compute Surface Area below elevation for prorvided elevation

@@ -430,37 +430,37 @@ namespace LanroTia
                 if (txtPrStElev.Text == "") { txtPrStElev.Text = ReqWSElev.Text; }
                 PrwetEl = Convert.ToDouble(txtPrStElev.Text);
 
-                newvolume = Convert.ToDouble(getpondVol(PrwetEl));
+                newvolume = getpondVol(PrwetEl);
                 txtPrwetVol.Text = newvolume.ToString("0.0");
 
                 wetvol = Convert.ToDouble(ReqWetVol1.Text);
-                wetelev = Convert.ToDouble(getpondelev(wetvol));
+                wetelev = getpondelev(wetvol);
                 ReqWSElev.Text = wetelev.ToString("0.00");
 
                 if (txtWSLProvided.Text == "") { txtWSLProvided.Text = ReqWSElev.Text; }
                 PrPondEl = Convert.ToDouble(txtWSLProvided.Text);
-                newvolume = Convert.ToDouble(getpondVol(PrPondEl));
+                newvolume = getpondVol(PrPondEl);
                 txtWetVolProvided.Text = newvolume.ToString("0.0");
                            
                 if (optY.Checked == true)
                 {
                     clvol = Convert.ToDouble(ReqClVol1.Text);
-                    clelev = Convert.ToDouble(getpondelev(clvol));
+                    clelev = getpondelev(clvol);
                     ReqClElev.Text = clelev.ToString("0.00");
 
                     if (txtPrClElev.Text == "") { txtPrClElev.Text = ReqClElev.Text; }
                     PrclEl = Convert.ToDouble(txtPrClElev.Text);
-                    newvolume = Convert.ToDouble(getpondVol(PrclEl));
+                    newvolume = getpondVol(PrclEl);
                     PrClVol.Text = newvolume.ToString("0.0");
                     // The basin elevation is looked up at twice the wet volume read from
                     // ReqWetVol1.
                     basinvol = 2 * wetvol;
-                    basinelev = Convert.ToDouble(getpondelev(basinvol));
+                    basinelev = getpondelev(basinvol);
                     ReqBasinElev.Text = basinelev.ToString("0.00");
 
                     if (txtPrBasinEl.Text == "") { txtPrBasinEl.Text = ReqBasinElev.Text; }
                     PrbasinEl = Convert.ToDouble(txtPrBasinEl.Text);
-                    newvolume = Convert.ToDouble(getpondVol(PrbasinEl));
+                    newvolume = getpondVol(PrbasinEl);
                     PrBasinVol.Text = newvolume.ToString("0.0");
                 }
 
