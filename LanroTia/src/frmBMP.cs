@@ -592,7 +592,7 @@ namespace LanroTia
                 strEQ1 = PDQ1.ToString("0.00"); strEQ2 = PDQ2.ToString("0.00");
                 strEQ10 = PDQ10.ToString("0.00"); strEQ100 = PDQ100.ToString("0.00");
 
-                // compute post development discharge without RR (Based on Conventional BMP-RH1)
+                // compute post development discharge with RR (Based on Conventional BMP-RH1)
                 // compute rcn considering RR
                 double DApost = Convert.ToDouble(txtTotalDA.Text) / 640.0;
                 Tc = Convert.ToDouble(TcPost.Text);
@@ -613,15 +613,16 @@ namespace LanroTia
                 RCNpost = computeRCN(WQT, RCN_O);
                 Qpeak = lansalia.ComputePeakDischarge(DApost, RCNpost, Tc, WQT, county);
                 WQD = Qpeak;
-                // 1-2-10-100 YR COMPUTATIONS
+                // 1-2-10-100 YR COMPUTATIONS, each storm with its own curve number after RR
                 RCNpost = computeRCN(rf1, RCN_O);
+                lansalia.Get24HrRainfallDistribution(DApost, RCNpost, Tc, rf1, county); double[] Inflow1Yr = lansalia.InflowDistribution;
                 RCNpost = computeRCN(rf2, RCN_O);
+                lansalia.Get24HrRainfallDistribution(DApost, RCNpost, Tc, rf2, county); double[] Inflow2Yr = lansalia.InflowDistribution;
                 RCNpost = computeRCN(rf10, RCN_O);
+                lansalia.Get24HrRainfallDistribution(DApost, RCNpost, Tc, rf10, county); double[] Inflow10Yr = lansalia.InflowDistribution;
                 RCNpost = computeRCN(rf100, RCN_O);
+                lansalia.Get24HrRainfallDistribution(DApost, RCNpost, Tc, rf100, county); double[] Inflow100Yr = lansalia.InflowDistribution;
 
-                // This call fills the lansalia InflowDistribution arrays that the loop reads. RFS
-                // carries the four storms in the order 1, 2, 10, 100 years.
-                lansalia.Get24HrRainfallDistribution(DApost, RCN_O, Tc, RFS, county);
 				QP1 = QP2 = QP10 = QP100  = 0.00;
 				// HydrographTotalPoints must not exceed 481, the length of the four
 				// ProposedDischargeDistribution arrays, or the writes go out of range.
@@ -630,13 +631,13 @@ namespace LanroTia
                     // Each ordinate is rounded to two places, half away from zero, before the peak
                     // is taken. The peak QP therefore equals the largest rounded ordinate.
                     ProposedDischargeDistribution1Yr[I] = Math.Round(
-                        lansalia.InflowDistribution1Yr[I], 2, MidpointRounding.AwayFromZero);
+                        Inflow1Yr[I], 2, MidpointRounding.AwayFromZero);
                     ProposedDischargeDistribution2Yr[I] = Math.Round(
-						lansalia.InflowDistribution2Yr[I], 2, MidpointRounding.AwayFromZero);
+						Inflow2Yr[I], 2, MidpointRounding.AwayFromZero);
                     ProposedDischargeDistribution10Yr[I] = Math.Round(
-						lansalia.InflowDistribution10Yr[I], 2, MidpointRounding.AwayFromZero);
+						Inflow10Yr[I], 2, MidpointRounding.AwayFromZero);
                     ProposedDischargeDistribution100Yr[I] = Math.Round(
-						lansalia.InflowDistribution100Yr[I], 2, MidpointRounding.AwayFromZero);
+						Inflow100Yr[I], 2, MidpointRounding.AwayFromZero);
 					QP1 = Math.Max(QP1, ProposedDischargeDistribution1Yr[I]);
 					QP2 = Math.Max(QP2, ProposedDischargeDistribution2Yr[I]);
 					QP10 = Math.Max(QP10, ProposedDischargeDistribution10Yr[I]);

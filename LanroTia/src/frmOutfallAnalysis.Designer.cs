@@ -325,7 +325,7 @@ namespace LanroTia {
 
             jRV = 0;
             if (!String.IsNullOrEmpty(txtPSASub.Text) && SubDA != 0)
-              jRV = Convert.ToDouble(txtPSASub.Text) / SubDA * 100;
+              jRV = Convert.ToDouble(txtPSASub.Text) / SubTDA * 100;
 
             if (jRV > 5)
               jRV = 5;

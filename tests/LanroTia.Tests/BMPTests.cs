@@ -144,6 +144,24 @@ namespace LanroTia.Tests
         }
 
         [Fact]
+        public void Post_development_peaks_use_the_curve_number_after_runoff_reduction()
+        {
+            OpenProject();
+            var f = OpenScreen();
+            try
+            {
+                AddBMP(f, "1", null);
+                double rcn = (double)typeof(frmBMP).GetField("RCN_O", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
+                double tc = Math.Max(0.1, Convert.ToDouble(Text(f, "TcPost")));
+                // 2-year storm (3.48 in) at the curve number before runoff reduction
+                double unreduced = (double)typeof(frmBMP).Assembly.GetType("LanroTia.lansalia").GetMethod("ComputePeakDischarge",
+                    new[] { typeof(double), typeof(double), typeof(double), typeof(double), typeof(string) }).Invoke(null, new object[] { 3.5 / 640, rcn, tc, 3.48, "Accomack" });
+                Assert.InRange(Convert.ToDouble(Text(f, "txtQ2")), 0.01, unreduced - 0.01);
+            }
+            finally { CloseScreen(f); }
+        }
+
+        [Fact]
         public void Carry_over_of_the_upstream_BMP_reaches_the_downstream_BMP()
         {
             OpenProject();

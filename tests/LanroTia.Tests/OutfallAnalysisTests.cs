@@ -279,5 +279,24 @@ namespace LanroTia.Tests
                 Assert.Equal(Math.Round(limit, 2, MidpointRounding.AwayFromZero).ToString("0.00"), Text(f, "txttemp3"));
             }
         }
+
+        [Fact]
+        public void Pond_and_swamp_area_of_the_subarea_is_a_percentage_of_its_acres()
+        {
+            OpenProject();
+            using (var f = OpenScreen())
+            {
+                Enter(f, "txtSATAx", "4.00"); Enter(f, "txtSATA", "2.00"); Enter(f, "txtSAIA", "3.00");
+                Ctl<ComboBox>(f, "cmbBMPRRQ").Text = "YES";
+                Ctl<ComboBox>(f, "cmbSAQ").Text = "YES";
+                Enter(f, "txtSUBTA", "6.00"); Enter(f, "txtSUBIA", "4.00");
+                WithDialogs(() => Call(f, "btnTMDLAnalysis_Click"));
+                double q1 = Convert.ToDouble(Text(f, "txtQpostSub_1"));
+                // 0.1 of 10 acres is 1 %, so every ordinate is scaled by the 1 % adjustment
+                Enter(f, "txtPSASub", "0.10");
+                WithDialogs(() => Call(f, "btnTMDLAnalysis_Click"));
+                Assert.Equal(0.87, Convert.ToDouble(Text(f, "txtQpostSub_1")) / q1, 2);
+            }
+        }
     }
 }
