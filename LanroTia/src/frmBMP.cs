@@ -583,7 +583,6 @@ namespace LanroTia
                 }
                 // v2 of UH calls
                 lansalia.get_NRCS_UH_values(); county = frmProject.current_county;
-                double[] RFS = { rf1, rf2, rf10, rf100 };
                 PDQ1 = lansalia.ComputePeakDischarge(DAx, RCN1x, Tc, rf1, county);
                 PDQ2 = lansalia.ComputePeakDischarge(DAx, RCN1x, Tc, rf2, county);
                 PDQ10 = lansalia.ComputePeakDischarge(DAx, RCN1x, Tc, rf10, county);
